@@ -649,5 +649,34 @@ namespace TORRILOR {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
+
+        // Seconds between samples come from Lbl_T2. The first due second is one period from now,
+        // wrapped past midnight like the reschedule in Chart_Logging.
+        public void Next_time_make() {
+            DateTime nowTime = DateTime.Now;
+            ACx_INT.Nextadd = (int) Math.Round(Conversion.Val(Lbl_T2.Text));
+            if (ACx_INT.Nextadd < 1) {
+                ACx_INT.Nextadd = 1;
+            }
+            ACx_INT.nowtim_H = nowTime.Hour * 3600;
+            ACx_INT.nowtim_M = nowTime.Minute * 60;
+            ACx_INT.nowtim_S = nowTime.Second;
+            ACx_INT.nowtime = ACx_INT.nowtim_H + ACx_INT.nowtim_M + ACx_INT.nowtim_S;
+            ACx_INT.addtim = ACx_INT.nowtime + ACx_INT.Nextadd;
+            if (ACx_INT.addtim > 86399) {
+                ACx_INT.addtim -= 86400;
+                ACx_INT.timeflg2 = true;
+            } else {
+                ACx_INT.timeflg2 = false;
+            }
+            ACx_INT.timeflg1 = false;
+        }
+
+        // The log of a run is named by its start time, in the logging folder beside the program.
+        public string Makelogname() {
+            string folder = TORRILOR.My.MyProject.Application.Info.DirectoryPath + "\\logging";
+            System.IO.Directory.CreateDirectory(folder);
+            return folder + "\\" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".csv";
+        }
     }
 }

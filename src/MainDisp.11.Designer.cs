@@ -1,6 +1,5 @@
 namespace TORRILOR
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainDisp : System.Windows.Forms.Form
     {
         public void Display1()

@@ -2,58 +2,6 @@ namespace TORRILOR
 {
 	public partial class MainDisp : System.Windows.Forms.Form
 	{
-		internal virtual System.Windows.Forms.Label Lbl_P200 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P199 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P198 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P197 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P196 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P195 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P194 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P193 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P192 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P191 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P190 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P189 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P188 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P187 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P186 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P185 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P184 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P183 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P182 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P181 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P180 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P179 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P178 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P177 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P176 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P175 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P226 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P225 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P224 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P223 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P222 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P221 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P220 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P219 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P218 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P217 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P216 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P215 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P214 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P213 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P212 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P211 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P210 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P209 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P208 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P207 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P206 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P205 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P204 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P203 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P202 { get; set; }
-		internal virtual System.Windows.Forms.Label Lbl_P201 { get; set; }
 		public void SM3Display()
 		{
 			Lbl_P175.Text = ACx_INT.MakeTextdata(175);

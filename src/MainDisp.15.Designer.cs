@@ -4,26 +4,106 @@ namespace TORRILOR {
     using System.Drawing;
     using Microsoft.VisualBasic;
 
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainDisp : System.Windows.Forms.Form {
 
-        internal virtual System.Windows.Forms.PictureBox PictureBox1 { get; set; }
+        internal virtual System.Windows.Forms.PictureBox PictureBox1
+        {
+        	get { return _PictureBox1; }
+        	set
+        	{
+        		if (_PictureBox1 != null) _PictureBox1.Paint -= PictureBox1_Paint;
+        		_PictureBox1 = value;
+        		if (_PictureBox1 != null) _PictureBox1.Paint += PictureBox1_Paint;
+        	}
+        }
 
-        internal virtual System.Windows.Forms.CheckBox CheckBox2 { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBox2
+        {
+        	get { return _CheckBox2; }
+        	set
+        	{
+        		if (_CheckBox2 != null) _CheckBox2.CheckedChanged -= CheckBox1_CheckedChanged;
+        		_CheckBox2 = value;
+        		if (_CheckBox2 != null) _CheckBox2.CheckedChanged += CheckBox1_CheckedChanged;
+        	}
+        }
 
-        internal virtual System.Windows.Forms.CheckBox CheckBox1 { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBox1
+        {
+        	get { return _CheckBox1; }
+        	set
+        	{
+        		if (_CheckBox1 != null) _CheckBox1.CheckedChanged -= CheckBox1_CheckedChanged;
+        		_CheckBox1 = value;
+        		if (_CheckBox1 != null) _CheckBox1.CheckedChanged += CheckBox1_CheckedChanged;
+        	}
+        }
 
-        internal virtual System.Windows.Forms.Button Cmd_Color4 { get; set; }
+        internal virtual System.Windows.Forms.Button Cmd_Color4
+        {
+        	get { return _Cmd_Color4; }
+        	set
+        	{
+        		if (_Cmd_Color4 != null) _Cmd_Color4.Click -= Cmd_Color1_Click;
+        		_Cmd_Color4 = value;
+        		if (_Cmd_Color4 != null) _Cmd_Color4.Click += Cmd_Color1_Click;
+        	}
+        }
 
-        internal virtual System.Windows.Forms.Button Cmd_Color3 { get; set; }
+        internal virtual System.Windows.Forms.Button Cmd_Color3
+        {
+        	get { return _Cmd_Color3; }
+        	set
+        	{
+        		if (_Cmd_Color3 != null) _Cmd_Color3.Click -= Cmd_Color1_Click;
+        		_Cmd_Color3 = value;
+        		if (_Cmd_Color3 != null) _Cmd_Color3.Click += Cmd_Color1_Click;
+        	}
+        }
 
-        internal virtual System.Windows.Forms.Button Cmd_Color2 { get; set; }
+        internal virtual System.Windows.Forms.Button Cmd_Color2
+        {
+        	get { return _Cmd_Color2; }
+        	set
+        	{
+        		if (_Cmd_Color2 != null) _Cmd_Color2.Click -= Cmd_Color1_Click;
+        		_Cmd_Color2 = value;
+        		if (_Cmd_Color2 != null) _Cmd_Color2.Click += Cmd_Color1_Click;
+        	}
+        }
 
-        internal virtual System.Windows.Forms.Button Cmd_Color1 { get; set; }
+        internal virtual System.Windows.Forms.Button Cmd_Color1
+        {
+        	get { return _Cmd_Color1; }
+        	set
+        	{
+        		if (_Cmd_Color1 != null) _Cmd_Color1.Click -= Cmd_Color1_Click;
+        		_Cmd_Color1 = value;
+        		if (_Cmd_Color1 != null) _Cmd_Color1.Click += Cmd_Color1_Click;
+        	}
+        }
 
-        internal virtual System.Windows.Forms.CheckBox CheckBox4 { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBox4
+        {
+        	get { return _CheckBox4; }
+        	set
+        	{
+        		if (_CheckBox4 != null) _CheckBox4.CheckedChanged -= CheckBox1_CheckedChanged;
+        		_CheckBox4 = value;
+        		if (_CheckBox4 != null) _CheckBox4.CheckedChanged += CheckBox1_CheckedChanged;
+        	}
+        }
 
-        internal virtual System.Windows.Forms.CheckBox CheckBox3 { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBox3
+        {
+        	get { return _CheckBox3; }
+        	set
+        	{
+        		if (_CheckBox3 != null) _CheckBox3.CheckedChanged -= CheckBox1_CheckedChanged;
+        		_CheckBox3 = value;
+        		if (_CheckBox3 != null) _CheckBox3.CheckedChanged += CheckBox1_CheckedChanged;
+        	}
+        }
 
         internal virtual System.Windows.Forms.Label Label_MV2 { get; set; }
 

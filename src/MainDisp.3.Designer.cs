@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
-using ShinkoComm_V100;
 using System.Drawing.Drawing2D;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Drawing.Imaging;

@@ -1,6 +1,5 @@
 namespace TORRILOR
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainDisp : global::System.Windows.Forms.Form
     {
         internal virtual global::System.Windows.Forms.Label Lbl_P180 { get; set; }
@@ -10,7 +9,6 @@ namespace TORRILOR
         internal virtual global::System.Windows.Forms.Label Lbl_P176 { get; set; }
         internal virtual global::System.Windows.Forms.Label Lbl_P175 { get; set; }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet187;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet187
         {
             get { return _Cmd_PSet187; }
@@ -22,7 +20,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet186;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet186
         {
             get { return _Cmd_PSet186; }
@@ -34,7 +31,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet185;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet185
         {
             get { return _Cmd_PSet185; }
@@ -46,7 +42,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet184;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet184
         {
             get { return _Cmd_PSet184; }
@@ -58,7 +53,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet183;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet183
         {
             get { return _Cmd_PSet183; }
@@ -70,7 +64,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet182;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet182
         {
             get { return _Cmd_PSet182; }
@@ -82,7 +75,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet181;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet181
         {
             get { return _Cmd_PSet181; }
@@ -94,7 +86,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet180;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet180
         {
             get { return _Cmd_PSet180; }
@@ -106,7 +97,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet179;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet179
         {
             get { return _Cmd_PSet179; }
@@ -118,7 +108,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet178;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet178
         {
             get { return _Cmd_PSet178; }
@@ -130,7 +119,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet177;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet177
         {
             get { return _Cmd_PSet177; }
@@ -142,7 +130,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet176;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet176
         {
             get { return _Cmd_PSet176; }
@@ -154,7 +141,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet175;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet175
         {
             get { return _Cmd_PSet175; }
@@ -180,7 +166,6 @@ namespace TORRILOR
         internal virtual global::System.Windows.Forms.Label Lbl_P215 { get; set; }
         internal virtual global::System.Windows.Forms.Label Lbl_P214 { get; set; }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet226;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet226
         {
             get { return _Cmd_PSet226; }
@@ -192,7 +177,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet225;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet225
         {
             get { return _Cmd_PSet225; }
@@ -204,7 +188,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet224;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet224
         {
             get { return _Cmd_PSet224; }
@@ -216,7 +199,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet223;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet223
         {
             get { return _Cmd_PSet223; }
@@ -228,7 +210,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet222;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet222
         {
             get { return _Cmd_PSet222; }
@@ -240,7 +221,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet221;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet221
         {
             get { return _Cmd_PSet221; }
@@ -252,7 +232,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet220;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet220
         {
             get { return _Cmd_PSet220; }
@@ -264,7 +243,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet219;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet219
         {
             get { return _Cmd_PSet219; }
@@ -276,7 +254,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet218;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet218
         {
             get { return _Cmd_PSet218; }
@@ -288,7 +265,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet217;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet217
         {
             get { return _Cmd_PSet217; }
@@ -300,7 +276,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet216;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet216
         {
             get { return _Cmd_PSet216; }
@@ -312,7 +287,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet215;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet215
         {
             get { return _Cmd_PSet215; }
@@ -324,7 +298,6 @@ namespace TORRILOR
             }
         }
 
-        private global::System.Windows.Forms.Button _Cmd_PSet214;
         internal virtual global::System.Windows.Forms.Button Cmd_PSet214
         {
             get { return _Cmd_PSet214; }

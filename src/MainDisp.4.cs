@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using ShinkoComm_V100;
 using VB = Microsoft.VisualBasic;
 using System.Dynamic;
 using System.Linq.Expressions;

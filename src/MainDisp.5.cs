@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
-using TalvilioComm;
 
 
 namespace TORRILOR

@@ -1,10 +1,8 @@
-using ShinkoUSB;
 using System.Runtime.Versioning;
 using System.Windows.Forms;
 
 namespace TORRILOR
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainDisp : System.Windows.Forms.Form
     {
 

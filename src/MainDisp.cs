@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 namespace TORRILOR
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainDisp : Form
     {
         /// <summary>

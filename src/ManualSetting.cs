@@ -1,0 +1,10 @@
+namespace TORRILOR
+{
+	public partial class ManualSetting
+	{
+		public ManualSetting()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace TORRILOR
+{
+	public partial class SettingDisp
+	{
+		public SettingDisp()
+		{
+			InitializeComponent();
+		}
+	}
+}

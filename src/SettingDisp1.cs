@@ -1,0 +1,10 @@
+namespace TORRILOR
+{
+	public partial class SettingDisp1
+	{
+		public SettingDisp1()
+		{
+			InitializeComponent();
+		}
+	}
+}

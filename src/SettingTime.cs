@@ -1,0 +1,10 @@
+namespace TORRILOR
+{
+	public partial class SettingTime
+	{
+		public SettingTime()
+		{
+			InitializeComponent();
+		}
+	}
+}
