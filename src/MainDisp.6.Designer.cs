@@ -585,5 +585,25 @@ namespace TORRILOR
 				this.Lbl_012.Visible = false;
 			}
 		}
+
+		private void MainDisp_Load(object sender, System.EventArgs e)
+		{
+			DisplayAll();
+		}
+
+		// Runs the display routines in the order they need: the units, the groups that
+		// ItemDisplay1/2 show and hide before Display1 fills the values, then the routines that
+		// read setdata and the Mon* words as they now stand. Load and every change call it.
+		public void DisplayAll()
+		{
+			Tanei();
+			ItemDisplay1();
+			ItemDisplay2();
+			Display1();
+			ItemDisplay3();
+			PID_Display();
+			OnoffDisplay();
+			Zone_Display();
+		}
 	}
 }

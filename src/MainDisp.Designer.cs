@@ -2319,6 +2319,7 @@ namespace TORRILOR
 
         public MainDisp()
         {
+            base.Load += MainDisp_Load;
             InitializeComponent();
         }
 
