@@ -9327,9 +9327,9 @@ namespace TORRILOR
             //
             // Cmd_ONLINE
             //
-            this.Cmd_ONLINE.Location = new System.Drawing.Point(168, 16);
+            this.Cmd_ONLINE.Location = new System.Drawing.Point(168, 14);
             this.Cmd_ONLINE.Name = "Cmd_ONLINE";
-            this.Cmd_ONLINE.Size = new System.Drawing.Size(76, 21);
+            this.Cmd_ONLINE.Size = new System.Drawing.Size(76, 23);
             this.Cmd_ONLINE.Text = "ONLINE";
             //
             // Lbl_WAIT
