@@ -65,14 +65,14 @@ namespace TORRILOR
 		public static short Chart_Xtime = 1;
 		public static short Chart_YSH = 400;
 		public static short Chart_YSL;
-		public static short Chart_sw_PV = 1;
-		public static short Chart_sw_SV = 1;
+		public static short Chart_sw_PV;
+		public static short Chart_sw_SV;
 		public static short Chart_sw_MV1;
 		public static short Chart_sw_MV2;
-		public static int Chart_color_PV;
-		public static int Chart_color_SV;
-		public static int Chart_color_MV1;
-		public static int Chart_color_MV2;
+		public static int Chart_color_PV = 255;
+		public static int Chart_color_SV = 16711680;
+		public static int Chart_color_MV1 = 32768;
+		public static int Chart_color_MV2 = 16711935;
 		public static short Chart_Run;
 		public static bool ChartStartflg;
 		public static bool LogStartflg;
@@ -101,12 +101,12 @@ namespace TORRILOR
 		public static float Ydot_old_PV, Ydot_old_SV, Ydot_old_MV1, Ydot_old_MV2;
 		public static float Chart_Old_PV, Chart_Old_SV, Chart_Old_MV1, Chart_Old_MV2;
 		public static int Dotcount;
-		// 点の数は PictureBox1.MaximumSize.Width (2700) + 2
-		public static float[] PVX1 = new float[2702], PVY1 = new float[2702], PVX2 = new float[2702], PVY2 = new float[2702];
-		public static float[] SVX1 = new float[2702], SVY1 = new float[2702], SVX2 = new float[2702], SVY2 = new float[2702];
-		public static float[] MVX1 = new float[2702], MVY1 = new float[2702], MVX2 = new float[2702], MVY2 = new float[2702];
-		public static float[] MVX3 = new float[2702], MVY3 = new float[2702], MVX4 = new float[2702], MVY4 = new float[2702];
-		public static bool[] Dotcount_flg1 = new bool[2702], Dotcount_flg2 = new bool[2702], Dotcount_flg3 = new bool[2702], Dotcount_flg4 = new bool[2702];
+		// 点の数は PictureBox1.MaximumSize.Width (27000) + 2
+		public static float[] PVX1 = new float[27002], PVY1 = new float[27002], PVX2 = new float[27002], PVY2 = new float[27002];
+		public static float[] SVX1 = new float[27002], SVY1 = new float[27002], SVX2 = new float[27002], SVY2 = new float[27002];
+		public static float[] MVX1 = new float[27002], MVY1 = new float[27002], MVX2 = new float[27002], MVY2 = new float[27002];
+		public static float[] MVX3 = new float[27002], MVY3 = new float[27002], MVX4 = new float[27002], MVY4 = new float[27002];
+		public static bool[] Dotcount_flg1 = new bool[27002], Dotcount_flg2 = new bool[27002], Dotcount_flg3 = new bool[27002], Dotcount_flg4 = new bool[27002];
 
 		// ---- 表示テキスト ----
 		public static string MakeTextdata(short index)

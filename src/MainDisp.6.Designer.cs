@@ -588,6 +588,7 @@ namespace TORRILOR
 
 		private void MainDisp_Load(object sender, System.EventArgs e)
 		{
+			ACDR_Read();
 			DisplayAll();
 		}
 

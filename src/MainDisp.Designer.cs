@@ -7635,7 +7635,12 @@ namespace TORRILOR
         internal virtual Button Cmd_Time
         {
             get { return _Cmd_Time; }
-            set { _Cmd_Time = value; }
+            set
+            {
+                if (_Cmd_Time != null) _Cmd_Time.Click -= Cmd_SH_Click;
+                _Cmd_Time = value;
+                if (_Cmd_Time != null) _Cmd_Time.Click += Cmd_SH_Click;
+            }
         }
 
         internal virtual GroupBox GroupBox5
@@ -7658,13 +7663,23 @@ namespace TORRILOR
         internal virtual Button Cmd_SL
         {
             get { return _Cmd_SL; }
-            set { _Cmd_SL = value; }
+            set
+            {
+                if (_Cmd_SL != null) _Cmd_SL.Click -= Cmd_SH_Click;
+                _Cmd_SL = value;
+                if (_Cmd_SL != null) _Cmd_SL.Click += Cmd_SH_Click;
+            }
         }
 
         internal virtual Button Cmd_SH
         {
             get { return _Cmd_SH; }
-            set { _Cmd_SH = value; }
+            set
+            {
+                if (_Cmd_SH != null) _Cmd_SH.Click -= Cmd_SH_Click;
+                _Cmd_SH = value;
+                if (_Cmd_SH != null) _Cmd_SH.Click += Cmd_SH_Click;
+            }
         }
 
         internal virtual Label Lbl_Division1
@@ -7974,7 +7989,12 @@ namespace TORRILOR
         internal virtual System.Windows.Forms.Timer Timer_Chart
         {
             get { return _Timer_Chart; }
-            set { _Timer_Chart = value; }
+            set
+            {
+                if (_Timer_Chart != null) _Timer_Chart.Tick -= Timer_Chart_Tick;
+                _Timer_Chart = value;
+                if (_Timer_Chart != null) _Timer_Chart.Tick += Timer_Chart_Tick;
+            }
         }
 
         internal virtual Button Cmd_Set359
@@ -9168,6 +9188,7 @@ namespace TORRILOR
             this.ProgressBar4 = new System.Windows.Forms.ProgressBar();
             this.ProgressBar3 = new System.Windows.Forms.ProgressBar();
             this.SuspendLayout();
+            this.Timer_Chart.Interval = 500;
             //
             // Menu1
             //
@@ -16556,7 +16577,7 @@ namespace TORRILOR
             // PictureBox1
             //
             this.PictureBox1.Location = new System.Drawing.Point(60, 300);
-            this.PictureBox1.MaximumSize = new System.Drawing.Size(2700, 0);
+            this.PictureBox1.MaximumSize = new System.Drawing.Size(27000, 0);
             this.PictureBox1.Name = "PictureBox1";
             this.PictureBox1.Size = new System.Drawing.Size(700, 250);
             //
@@ -16857,9 +16878,9 @@ namespace TORRILOR
             //
             // Label22
             //
-            this.Label22.Location = new System.Drawing.Point(800, 553);
+            this.Label22.Location = new System.Drawing.Point(5, 553);
             this.Label22.Name = "Label22";
-            this.Label22.Size = new System.Drawing.Size(60, 18);
+            this.Label22.Size = new System.Drawing.Size(38, 18);
             this.Label22.Text = "min";
             //
             // Label23

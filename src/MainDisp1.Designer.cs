@@ -322,6 +322,128 @@ namespace TORRILOR
 			FileSystem.FileClose(fileNum);
 		}
 
+		private void Timer_Chart_Tick(object sender, System.EventArgs e)
+		{
+			Chart_Logging();
+		}
+
+		// Cmd_SH, Cmd_SL and Cmd_Time go through SettingDisp1 as Cmd_Division does:
+		// setflgSH 1 edits the Y high (Lbl_High1), 2 the Y low (Lbl_Low1), 4 the sample
+		// period in seconds (Lbl_T2). The high stays above the low.
+		private void Cmd_SH_Click(object sender, System.EventArgs e)
+		{
+			string btnName = ((System.Windows.Forms.Button) sender).Name;
+			Interaction.Beep();
+			My.MyProject.Forms.SettingDisp1.DispSetdata.Text = "";
+			My.MyProject.Forms.SettingDisp1.ChangeData.Text = "";
+			if (Operators.CompareString(btnName, "Cmd_SH", false) == 0)
+			{
+				ACx_INT.setflgSH = 1;
+				My.MyProject.Forms.SettingDisp1.Label2.Text = Lbl_High1.Text;
+				ACx_INT.High_lim = 32767;
+				ACx_INT.Low_lim = Conversion.Val(Lbl_Low1.Text) + 1;
+			}
+			else if (Operators.CompareString(btnName, "Cmd_SL", false) == 0)
+			{
+				ACx_INT.setflgSH = 2;
+				My.MyProject.Forms.SettingDisp1.Label2.Text = Lbl_Low1.Text;
+				ACx_INT.High_lim = Conversion.Val(Lbl_High1.Text) - 1;
+				ACx_INT.Low_lim = -32768;
+			}
+			else
+			{
+				ACx_INT.setflgSH = 4;
+				My.MyProject.Forms.SettingDisp1.Label2.Text = Lbl_T2.Text;
+				ACx_INT.High_lim = 3600;
+				ACx_INT.Low_lim = 1;
+			}
+			My.MyProject.Forms.SettingDisp1.Label4.Text = ACx_INT.Low_lim + " to " + ACx_INT.High_lim;
+			try
+			{
+				ACx_INT.Buttonflg = true;
+				My.MyProject.Forms.SettingDisp1.ShowDialog();
+			}
+			finally
+			{
+				if (My.MyProject.Forms.m_SettingDisp1 != null)
+				{
+					ACx_INT.Buttonflg = false;
+					My.MyProject.Forms.SettingDisp1.Dispose();
+				}
+			}
+
+			ACx_INT.Chart_YSH = (short) Math.Round(Conversion.Val(Lbl_High1.Text));
+			ACx_INT.Chart_YSL = (short) Math.Round(Conversion.Val(Lbl_Low1.Text));
+			ACx_INT.Chart_Xtime = (short) Math.Round(Conversion.Val(Lbl_T2.Text));
+			ACx_INT.Dotcount = 0;
+
+			ScaleSet();
+
+			int fileNum = FileSystem.FreeFile();
+			FileSystem.FileOpen(fileNum, "ACDR.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+			FileSystem.Write(fileNum, ACx_INT.Chart_color_PV);
+			FileSystem.Write(fileNum, ACx_INT.Chart_color_SV);
+			FileSystem.Write(fileNum, ACx_INT.Chart_color_MV1);
+			FileSystem.Write(fileNum, ACx_INT.Chart_color_MV2);
+			FileSystem.Write(fileNum, ACx_INT.Chart_Xmode);
+			FileSystem.Write(fileNum, ACx_INT.Chart_Xtime);
+			FileSystem.Write(fileNum, ACx_INT.Chart_YSH);
+			FileSystem.Write(fileNum, ACx_INT.Chart_YSL);
+			FileSystem.Write(fileNum, ACx_INT.Chart_Y);
+			FileSystem.Write(fileNum, ACx_INT.Chart_sw_PV);
+			FileSystem.Write(fileNum, ACx_INT.Chart_sw_SV);
+			FileSystem.Write(fileNum, ACx_INT.Chart_sw_MV1);
+			FileSystem.Write(fileNum, ACx_INT.Chart_sw_MV2);
+			FileSystem.FileClose(fileNum);
+		}
+
+		// At start ACDR.txt is read back in the order the handlers write it, into ACx_INT first,
+		// because setting a CheckBox raises its handler, which writes ACDR.txt from ACx_INT.
+		// Without the file the values stay as ACx_INT starts them, matching InitializeComponent.
+		private void ACDR_Read()
+		{
+			if (System.IO.File.Exists("ACDR.txt"))
+			{
+				int fileNum = FileSystem.FreeFile();
+				FileSystem.FileOpen(fileNum, "ACDR.txt", OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_color_PV);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_color_SV);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_color_MV1);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_color_MV2);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_Xmode);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_Xtime);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_YSH);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_YSL);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_Y);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_sw_PV);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_sw_SV);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_sw_MV1);
+				FileSystem.Input(fileNum, ref ACx_INT.Chart_sw_MV2);
+				FileSystem.FileClose(fileNum);
+			}
+
+			Cmd_Color1.BackColor = System.Drawing.ColorTranslator.FromWin32(ACx_INT.Chart_color_PV);
+			Cmd_Color2.BackColor = System.Drawing.ColorTranslator.FromWin32(ACx_INT.Chart_color_SV);
+			Cmd_Color3.BackColor = System.Drawing.ColorTranslator.FromWin32(ACx_INT.Chart_color_MV1);
+			Cmd_Color4.BackColor = System.Drawing.ColorTranslator.FromWin32(ACx_INT.Chart_color_MV2);
+			Label_PV.ForeColor = Cmd_Color1.BackColor;
+			Label_SV.ForeColor = Cmd_Color2.BackColor;
+			Label_MV1.ForeColor = Cmd_Color3.BackColor;
+			Label_MV2.ForeColor = Cmd_Color4.BackColor;
+			Opt_01.Checked = ACx_INT.Chart_Xmode == 0;
+			Opt_02.Checked = ACx_INT.Chart_Xmode == 1;
+			Opt_03.Checked = ACx_INT.Chart_Xmode == 2;
+			Lbl_T2.Text = Conversions.ToString(ACx_INT.Chart_Xtime);
+			Lbl_High1.Text = Conversions.ToString(ACx_INT.Chart_YSH);
+			Lbl_Low1.Text = Conversions.ToString(ACx_INT.Chart_YSL);
+			Lbl_Division1.Text = Conversions.ToString(ACx_INT.Chart_Y);
+			CheckBox1.Checked = ACx_INT.Chart_sw_PV == 1;
+			CheckBox2.Checked = ACx_INT.Chart_sw_SV == 1;
+			CheckBox3.Checked = ACx_INT.Chart_sw_MV1 == 1;
+			CheckBox4.Checked = ACx_INT.Chart_sw_MV2 == 1;
+			ScaleSet();
+		}
+
 		public void ScaleSet()
 		{
 			var graphics = PictureBox1.CreateGraphics();
