@@ -868,5 +868,70 @@ namespace TORRILOR
                 File1 = null;
             }
         }
+
+        private void Menu_Load_Click(object sender, EventArgs e)
+        {
+            // ローカル　PC　のファイルを読込み　Menu_Save の順序と版の規則で読む
+            short i;
+            short ver;
+            string[] lines;
+            OpenFileDialog File1 = OpenFileDialog1;
+            try
+            {
+                ACx_INT.Buttonflg = true;
+                File1.InitialDirectory = My.MyProject.Application.Info.DirectoryPath + "\\Setdata\\";
+                File1.Filter = "*.tdf(TextDataFile)|*.tdf";
+                File1.DefaultExt = "tdf";
+                if (File1.ShowDialog() != DialogResult.OK)
+                    return;
+                lines = System.IO.File.ReadAllLines(File1.FileName);
+                // 120= MonVersion: 359 follows 357 only from version 3 (270) on, then MonOPUSE
+                // and MonSETTYPE. Every line is one 16-bit value.
+                ver = 0;
+                if (lines.Length > 108)
+                {
+                    if (Conversion.Val(lines[108]) >= 270)
+                        ver = 3;
+                    else if (Conversion.Val(lines[108]) >= 268)
+                        ver = 2;
+                    else if (Conversion.Val(lines[108]) >= 266)
+                        ver = 1;
+                }
+                bool ok = lines.Length == (ver >= 3 ? 349 : 348);
+                foreach (string line in lines)
+                {
+                    if (!Information.IsNumeric(line) || Conversion.Val(line) != Conversion.Int(Conversion.Val(line)) || Conversion.Val(line) < -32768 || Conversion.Val(line) > 32767)
+                        ok = false;
+                }
+                if (!ok)
+                {
+                    Interaction.MsgBox("Not a settings file (.tdf): " + File1.FileName, MsgBoxStyle.OkOnly);
+                    return;
+                }
+                for (i = 12; i <= 357; i++)
+                    ACx_INT.setdata[i] = (short)Math.Round(Conversion.Val(lines[i - 12]));
+                if (ver >= 3)
+                    ACx_INT.setdata[359] = (short)Math.Round(Conversion.Val(lines[346]));
+                ACx_INT.MonOPUSE = (short)Math.Round(Conversion.Val(lines[lines.Length - 2]));
+                ACx_INT.MonSETTYPE = (short)Math.Round(Conversion.Val(lines[lines.Length - 1]));
+                ACx_INT.ACx_Version = ver;
+                DisplayAll();
+            }
+            finally
+            {
+                ACx_INT.Buttonflg = false;
+            }
+        }
+
+        private void Menu_Print_Click(object sender, EventArgs e)
+        {
+            PrintForm1.Form = this;
+            PrintForm1.Print();
+        }
+
+        private void Menu_Exit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

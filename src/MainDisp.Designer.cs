@@ -2374,19 +2374,34 @@ namespace TORRILOR
         internal virtual ToolStripMenuItem Menu_Load
         {
             get { return _Menu_Load; }
-            set { _Menu_Load = value; }
+            set
+            {
+                if (_Menu_Load != null) _Menu_Load.Click -= Menu_Load_Click;
+                _Menu_Load = value;
+                if (_Menu_Load != null) _Menu_Load.Click += Menu_Load_Click;
+            }
         }
 
         internal virtual ToolStripMenuItem Menu_Print
         {
             get { return _Menu_Print; }
-            set { _Menu_Print = value; }
+            set
+            {
+                if (_Menu_Print != null) _Menu_Print.Click -= Menu_Print_Click;
+                _Menu_Print = value;
+                if (_Menu_Print != null) _Menu_Print.Click += Menu_Print_Click;
+            }
         }
 
         internal virtual ToolStripMenuItem Menu_Exit
         {
             get { return _Menu_Exit; }
-            set { _Menu_Exit = value; }
+            set
+            {
+                if (_Menu_Exit != null) _Menu_Exit.Click -= Menu_Exit_Click;
+                _Menu_Exit = value;
+                if (_Menu_Exit != null) _Menu_Exit.Click += Menu_Exit_Click;
+            }
         }
 
         internal virtual ToolStripSeparator ToolStripSeparator1
