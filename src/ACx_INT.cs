@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using ShinkoComm;
@@ -32,8 +33,9 @@ namespace TORRILOR
 
 		// 通信
 		public static SerialComm ACxCom;
-		public static string Protocol = "0";
-		public static string strAdr = "1";
+		// App.config の Protocol と strAdr
+		public static string Protocol;
+		public static string strAdr;
 		public static string Itemdata = "";
 		public static string[] CommandNo = new string[360];
 		public static int[] CommandAdr = new int[360];
@@ -108,6 +110,21 @@ namespace TORRILOR
 		public static float[] MVX3 = new float[2702], MVY3 = new float[2702], MVX4 = new float[2702], MVY4 = new float[2702];
 		public static bool[] Dotcount_flg1 = new bool[2702], Dotcount_flg2 = new bool[2702], Dotcount_flg3 = new bool[2702], Dotcount_flg4 = new bool[2702];
 
+		// 通信設定を読み、項目番号を埋め、通信ポートを開く
+		static ACx_INT()
+		{
+			Protocol = ConfigurationManager.AppSettings["Protocol"];
+			strAdr = ConfigurationManager.AppSettings["strAdr"];
+			// 項目アドレス = index + 0992h (116 → 0A06h: ReadPara が statecomchk を続けるステータス).
+			// CommandNo は index (10進 4 桁) と項目アドレス (16進 4 桁)
+			for (short i = 0; i < 360; i++)
+			{
+				CommandAdr[i] = i + 0x992;
+				CommandNo[i] = Strings.Format(i, "0000") + Strings.Right("0000" + Conversion.Hex(CommandAdr[i]), 4);
+			}
+			ACxCom = new SerialComm();
+		}
+
 		// ---- 表示テキスト ----
 		public static string MakeTextdata(short index)
 		{
@@ -120,14 +137,73 @@ namespace TORRILOR
 		}
 
 		// ---- 送信 ----
+		// 0: STX, アドレス, サブアドレス ("" は 20h), 機能, 項目, データ, ETX, BCC (アドレスから ETX までの和の下位バイト)
+		// 1: Modbus ASCII ":", アドレス, 機能, 項目, データ (読出しは語数 0001), LRC, CR LF
+		// その他: Modbus RTU を 16 進テキストで, CRC-16 (下位バイトが先)
+		// 応答が無ければ tries 回まで送り、それでも無ければ "" を返す
 		public static string Sendcomm(string adr, string subAdr, string func, string item, string data, int tries)
 		{
-			return "";
+			string body;
+			string frame;
+			string rsp = "";
+			int sum = 0;
+			int crc = 0xFFFF;
+			int b;
+			short i;
+			short k;
+			if (Operators.CompareString(Protocol, "0", false) == 0)
+			{
+				if (Operators.CompareString(subAdr, "", false) == 0)
+					subAdr = "32";
+				body = Conversions.ToString(Strings.ChrW(Conversions.ToInteger(adr))) + Conversions.ToString(Strings.ChrW(Conversions.ToInteger(subAdr))) + func + item + data + "\u0003";
+				for (i = 1; i <= body.Length; i++)
+					sum += Strings.AscW(Strings.Mid(body, i, 1));
+				frame = "\u0002" + body + Strings.Right("0" + Conversion.Hex(sum & 255), 2);
+			}
+			else
+			{
+				if (Operators.CompareString(data, "", false) == 0)
+					data = "0001";
+				body = Strings.Right("0" + Conversion.Hex(Conversions.ToInteger(adr)), 2) + func + item + data;
+				for (i = 1; i <= body.Length; i += 2)
+				{
+					b = Convert.ToInt32(Strings.Mid(body, i, 2), 16);
+					sum += b;
+					crc ^= b;
+					for (k = 1; k <= 8; k++)
+						crc = ((crc & 1) == 1) ? ((crc >> 1) ^ 0xA001) : (crc >> 1);
+				}
+				if (Operators.CompareString(Protocol, "1", false) == 0)
+					frame = ":" + body + Strings.Right("0" + Conversion.Hex(-sum & 255), 2) + "\r\n";
+				else
+					frame = body + Strings.Right("0" + Conversion.Hex(crc & 255), 2) + Strings.Right("0" + Conversion.Hex(crc >> 8), 2);
+			}
+			for (i = 1; i <= tries & Operators.CompareString(rsp, "", false) == 0; i++)
+				rsp = ACxCom.Transmit(frame);
+			return rsp;
 		}
 
 		// ---- 受信データの格納 ----
+		// 読出し応答のデータ語 (0: 10 文字目, 1: 8 文字目, その他: 7 文字目から 16 進 4 桁) を符号付きで setdata[index] へ。
+		// 115/116 はステータス, 120 はバージョン, 121/122 は運転動作の語にも写す
 		public static void ReadDataSet(string response, short index)
 		{
+			short pos;
+			if (Operators.CompareString(Protocol, "0", false) == 0)
+				pos = 10;
+			else if (Operators.CompareString(Protocol, "1", false) == 0)
+				pos = 8;
+			else
+				pos = 7;
+			setdata[index] = Convert.ToInt16(Strings.Mid(response, pos, 4), 16);
+			switch (index)
+			{
+				case 115: MonSTATUS1 = setdata[index]; break;
+				case 116: MonSTATUS2 = setdata[index]; break;
+				case 120: MonVERSION = setdata[index]; break;
+				case 121: MonOPUSE = setdata[index]; break;
+				case 122: MonSETTYPE = setdata[index]; break;
+			}
 		}
 	}
 }

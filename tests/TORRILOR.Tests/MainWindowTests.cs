@@ -4,6 +4,7 @@ using Xunit;
 
 namespace TORRILOR.Tests
 {
+    [Collection("App")]
     public class MainWindowTests
     {
         [Fact]
