@@ -229,7 +229,6 @@ namespace TORRILOR
                             c += 1;
                         if (ACx_INT.setdata[41] == 1)
                             c += 1;
-                        if ((ACx_INT.setdata[40] == 1) | (ACx_INT.setdata[41] == 1))
                         {
                             if (c == 1)
                             {

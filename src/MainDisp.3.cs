@@ -193,9 +193,9 @@ namespace TORRILOR
                     bool condition4 = 0 == ACx_INT.setdata[321] && 0 != ACx_INT.setdata[322];
                     if (condition4)
                     {
-                        // The inner test repeats this one, so in this branch item 12 is always
-                        // shown whatever bit 8192 holds.
-                        bool condition5 = 0 != (ACx_INT.MonSTATUS2 & 8192L);
+                        // As in the branch above, item 12 is hidden only when bit 4096 of
+                        // MonSTATUS2 is set and bit 8192 is clear.
+                        bool condition5 = 0 != (ACx_INT.MonSTATUS2 & 4096L);
                         if (condition5)
                         {
                             condition = 0 != (ACx_INT.MonSTATUS2 & 8192L);
@@ -249,9 +249,9 @@ namespace TORRILOR
                         bool condition4b = 0 == ACx_INT.setdata[321] && 0 == ACx_INT.setdata[322];
                         if (condition4b)
                         {
-                            // As in the branch above, the inner test repeats the outer one, so
-                            // item 12 is always shown here.
-                            bool condition5 = 0 != (ACx_INT.MonSTATUS2 & 8192L);
+                            // As in the branches above, item 12 is hidden only when bit 4096 is
+                            // set and bit 8192 is clear.
+                            bool condition5 = 0 != (ACx_INT.MonSTATUS2 & 4096L);
                             if (condition5)
                             {
                                 condition = 0 != (ACx_INT.MonSTATUS2 & 8192L);

@@ -236,6 +236,125 @@ namespace TORRILOR
 			ACx_INT.ACxCom.EventsCheck = true;
 		}
 
+		// 設定値 (12-107, 123-357, ２点調整対応版なら 359) と運転状態 115/116, バージョン 120,
+		// 運転動作 121/122 をコントローラから読み出す。応答が無ければそこで止めて False を返す。
+		public bool ReadAllPara()
+		{
+			short i;
+			string rsp, s;
+			for (i = 12; i <= 359; i++)
+			{
+				// 108-114, 117-119 はモニタ値 (ReadPara)、358 は異常確定番号
+				if ((i >= 108 & i <= 114) | (i >= 117 & i <= 119) | i == 358 | (i == 359 & ACx_INT.ACx_Version < 3))
+					continue;
+				ACx_INT.Itemdata = Strings.Right("0000" + Conversion.Hex(ACx_INT.CommandAdr[i]), 4);
+				rsp = ACx_INT.Sendcomm(ACx_INT.strAdr, "", "03", ACx_INT.Itemdata, "", 3);
+				ACx_INT.Commstopflg = false;
+				// 0:SYSC は ACK を "03" の応答と同じに扱う
+				if (Operators.CompareString(ACx_INT.Protocol, "0", false) == 0)
+				{
+					s = Strings.Mid(rsp, 1, 1);
+					if (Operators.CompareString(s, "\u0006", false) == 0)
+						s = "03";
+				}
+				else
+					s = Strings.Mid(rsp, (Operators.CompareString(ACx_INT.Protocol, "1", false) == 0) ? 4 : 3, 2);
+				if (Operators.CompareString(s, "", false) == 0)
+				{
+					// タイムアウト
+					StatusLabel1.BackColor = System.Drawing.Color.Red;
+					StatusLabel1.Text = ("NG");
+					StatusLabel2.BackColor = System.Drawing.Color.Red;
+					StatusLabel2.Text = (My.Resources.Resources.msg008);
+					ACx_INT.Commstopflg = true;
+					return false;
+				}
+				StatusLabel2.Text = ("");
+				StatusLabel2.BackColor = System.Drawing.Color.White;
+				if (Operators.CompareString(s, "03", false) == 0)
+				{
+					StatusLabel1.BackColor = System.Drawing.Color.Orange;
+					StatusLabel1.Text = ("OK");
+					ACx_INT.ReadDataSet(rsp, i);
+				}
+				else
+				{
+					StatusLabel1.BackColor = System.Drawing.Color.Red;
+					StatusLabel1.Text = ("NG");
+				}
+				// 120 = MonVERSION: 版は Menu_Save と同じ区切り
+				if (i == 120)
+				{
+					if (ACx_INT.MonVERSION >= 270)
+						ACx_INT.ACx_Version = 3;
+					else if (ACx_INT.MonVERSION >= 268)
+						ACx_INT.ACx_Version = 2;
+					else if (ACx_INT.MonVERSION >= 266)
+						ACx_INT.ACx_Version = 1;
+					else
+						ACx_INT.ACx_Version = 0;
+				}
+			}
+			return true;
+		}
+
+		// Cmd_ONLINE と Menu_Online: オンラインとオフラインを切り替える
+		private void Cmd_ONLINE_Click(object sender, System.EventArgs e)
+		{
+			if (ACx_INT.onlineflg)
+			{
+				Timer_Main.Enabled = false;
+				ACx_INT.onlineflg = false;
+				OnoffDisplay();
+			}
+			else
+			{
+				// 応答が無ければタイムアウト表示のままオフライン
+				if (!ReadAllPara())
+					return;
+				// stanbyflg: setdata はコントローラの値 (Menu_Save は実際の版を書く)
+				ACx_INT.onlineflg = true;
+				ACx_INT.stanbyflg = true;
+				ACx_INT.ReadNo = 0;
+				ACx_INT.CommState = 0;
+				ACx_INT.datachengeflg = false;
+				DisplayAll();
+				Timer_Main.Enabled = true;
+			}
+			Lbl_ONLINE.Visible = ACx_INT.onlineflg;
+			Lbl_STANDBY.Visible = !ACx_INT.onlineflg;
+		}
+
+		// オンライン中、ダイアログが開いていない間だけ 1 回に 1 項目ずつ読む
+		private void Timer_Main_Tick(object sender, System.EventArgs e)
+		{
+			if (!ACx_INT.onlineflg | ACx_INT.Buttonflg)
+				return;
+			ReadPara();
+			Lbl_PV.Text = ACx_INT.MakeTextdata(109);
+			Lbl_SV.Text = ACx_INT.MakeTextdata(112);
+			Lbl_MV1.Text = ACx_INT.MakeTextdata(110);
+			Lbl_MV2.Text = ACx_INT.MakeTextdata(111);
+			Label_PV.Text = Lbl_PV.Text;
+			Label_SV.Text = Lbl_SV.Text;
+			Label_MV1.Text = Lbl_MV1.Text;
+			Label_MV2.Text = Lbl_MV2.Text;
+			// AT 終了 (6) は PID を読み直す。DisplayAll は新しい値を出してから PID_Display を呼ぶ。
+			// 設定変更 (7) は全部読み直す
+			if (ACx_INT.CommState == 6)
+			{
+				ReadPID();
+				DisplayAll();
+			}
+			else if (ACx_INT.CommState == 7 | ACx_INT.datachengeflg)
+			{
+				if (ReadAllPara())
+					DisplayAll();
+			}
+			ACx_INT.CommState = 0;
+			ACx_INT.datachengeflg = false;
+		}
+
 		public void statecomchk()
 		{
 			ACx_INT.ACxCom.EventsCheck = true;

@@ -2425,7 +2425,12 @@ namespace TORRILOR
         internal virtual ToolStripMenuItem Menu_Online
         {
             get { return _Menu_Online; }
-            set { _Menu_Online = value; }
+            set
+            {
+                if (_Menu_Online != null) _Menu_Online.Click -= Cmd_ONLINE_Click;
+                _Menu_Online = value;
+                if (_Menu_Online != null) _Menu_Online.Click += Cmd_ONLINE_Click;
+            }
         }
 
         internal virtual ToolStripMenuItem Menu_Set
@@ -2557,7 +2562,12 @@ namespace TORRILOR
         internal virtual Button Cmd_ONLINE
         {
             get { return _Cmd_ONLINE; }
-            set { _Cmd_ONLINE = value; }
+            set
+            {
+                if (_Cmd_ONLINE != null) _Cmd_ONLINE.Click -= Cmd_ONLINE_Click;
+                _Cmd_ONLINE = value;
+                if (_Cmd_ONLINE != null) _Cmd_ONLINE.Click += Cmd_ONLINE_Click;
+            }
         }
 
         internal virtual Label Lbl_WAIT
@@ -7998,7 +8008,12 @@ namespace TORRILOR
         internal virtual System.Windows.Forms.Timer Timer_Main
         {
             get { return _Timer_Main; }
-            set { _Timer_Main = value; }
+            set
+            {
+                if (_Timer_Main != null) _Timer_Main.Tick -= Timer_Main_Tick;
+                _Timer_Main = value;
+                if (_Timer_Main != null) _Timer_Main.Tick += Timer_Main_Tick;
+            }
         }
 
         internal virtual System.Windows.Forms.Timer Timer_Chart
@@ -9360,6 +9375,7 @@ namespace TORRILOR
             this.Lbl_ONLINE.Name = "Lbl_ONLINE";
             this.Lbl_ONLINE.Size = new System.Drawing.Size(76, 21);
             this.Lbl_ONLINE.Text = "ONLINE";
+            this.Lbl_ONLINE.Visible = false;
             //
             // Cmd_ONLINE
             //
@@ -17123,6 +17139,10 @@ namespace TORRILOR
             this.GroupBox4.Controls.AddRange(new System.Windows.Forms.Control[] { this.Lbl_T3, this.Opt_03, this.Opt_02, this.Opt_01, this.Cmd_Time });
             this.GroupBox5.Controls.AddRange(new System.Windows.Forms.Control[] { this.Cmd_Division, this.Cmd_SL, this.Cmd_SH, this.Lbl_Division1, this.Lbl_Low1, this.Lbl_High1 });
             this.GroupBox6.Controls.AddRange(new System.Windows.Forms.Control[] { this.ProgressBar4, this.ProgressBar3 });
+            //
+            // Timer_Main
+            //
+            this.Timer_Main.Interval = 200;
             //
             // MainDisp
             //
