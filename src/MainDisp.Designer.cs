@@ -2351,13 +2351,23 @@ namespace TORRILOR
         internal virtual ToolStripMenuItem Menu_Upload
         {
             get { return _Menu_Upload; }
-            set { _Menu_Upload = value; }
+            set
+            {
+                if (_Menu_Upload != null) _Menu_Upload.Click -= Menu_Upload_Click;
+                _Menu_Upload = value;
+                if (_Menu_Upload != null) _Menu_Upload.Click += Menu_Upload_Click;
+            }
         }
 
         internal virtual ToolStripMenuItem Menu_Down
         {
             get { return _Menu_Down; }
-            set { _Menu_Down = value; }
+            set
+            {
+                if (_Menu_Down != null) _Menu_Down.Click -= Menu_Down_Click;
+                _Menu_Down = value;
+                if (_Menu_Down != null) _Menu_Down.Click += Menu_Down_Click;
+            }
         }
 
         internal virtual ToolStripMenuItem Menu_Save

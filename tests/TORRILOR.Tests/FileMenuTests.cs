@@ -104,5 +104,41 @@ namespace TORRILOR.Tests
             Assert.True(form.IsDisposed);
             File.Delete("PrintForm.png");
         }
+    
+        [Fact]
+        public void DownloadThenUploadRoundTripsAgainstTheStandIn()
+        {
+            var form = My.MyProject.Forms.MainDisp;
+            form.Show();
+            Application.DoEvents();
+            form.Menu_Upload.PerformClick();
+            short sv = ACx_INT.setdata[22], last = ACx_INT.setdata[357];
+            try
+            {
+                ACx_INT.setdata[22] = 77;
+                ACx_INT.setdata[357] = -5;
+                ACx_INT.setdata[109] = 999;
+                form.Menu_Down.PerformClick();
+                System.Array.Clear(ACx_INT.setdata, 0, ACx_INT.setdata.Length);
+                form.Menu_Upload.PerformClick();
+                Assert.Equal(77, ACx_INT.setdata[22]);
+                Assert.Equal(-5, ACx_INT.setdata[357]);
+                Assert.Equal("OK", form.StatusLabel1.Text);
+                Assert.Equal(ACx_INT.MakeTextdata(22), form.Lbl_022.Text);
+                // the monitor words are not downloaded
+                ACx_INT.ReadDataSet(ACx_INT.Sendcomm(ACx_INT.strAdr, "", "03", Microsoft.VisualBasic.Strings.Mid(ACx_INT.CommandNo[109], 5, 4), "", 3), 109);
+                Assert.NotEqual(999, ACx_INT.setdata[109]);
+            }
+            finally
+            {
+                ACx_INT.setdata[22] = sv;
+                ACx_INT.setdata[357] = last;
+                form.Menu_Down.PerformClick();
+                form.Close();
+                System.Array.Clear(ACx_INT.setdata, 0, ACx_INT.setdata.Length);
+                ACx_INT.MonSTATUS1 = ACx_INT.MonSTATUS2 = ACx_INT.MonOPUSE = ACx_INT.MonSETTYPE = ACx_INT.MonVERSION = ACx_INT.ACx_Version = 0;
+                ACx_INT.stanbyflg = false;
+            }
+        }
     }
 }
