@@ -86,5 +86,54 @@ namespace TORRILOR.Tests
                 File.Delete("ACDR.txt");
             }
         }
+    
+        private static void Wait(System.Func<bool> condition)
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (!condition() && watch.ElapsedMilliseconds < 8000)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void TraceStartedOnlineDrawsAndLogsThePVAndSV()
+        {
+            var form = Open();
+            string log = "";
+            try
+            {
+                form.Cmd_ONLINE.PerformClick();
+                form.CheckBox1.Checked = true;
+                form.CheckBox2.Checked = true;
+                Wait(() => form.Label_SV.Text == "250");
+                form.Cmd_Start1.PerformClick();
+                Assert.True(form.Timer_Chart.Enabled);
+                Wait(() => ACx_INT.Dotcount >= 2);
+                form.Cmd_Start2.PerformClick();
+                Assert.False(form.Timer_Chart.Enabled);
+                // PV 248 on a 0-400 scale over 250 pixels
+                Assert.Equal((400 - 248) / (400F / 250), ACx_INT.PVY1[1], 2);
+                log = form.Label7.Text;
+                Assert.Equal("logging", Path.GetFileName(Path.GetDirectoryName(log.Replace('\\', '/'))));
+                var rows = File.ReadAllLines(log.Replace('\\', '/'));
+                Assert.True(rows.Length >= 4);
+                Assert.EndsWith(",\"248\",\"250\"", rows[2]);
+            }
+            finally
+            {
+                if (ACx_INT.onlineflg)
+                    form.Cmd_ONLINE.PerformClick();
+                form.CheckBox1.Checked = false;
+                form.CheckBox2.Checked = false;
+                form.Close();
+                File.Delete(log.Replace('\\', '/'));
+                File.Delete("ACDR.txt");
+                System.Array.Clear(ACx_INT.setdata, 0, ACx_INT.setdata.Length);
+                ACx_INT.MonSTATUS1 = ACx_INT.MonSTATUS2 = ACx_INT.MonOPUSE = ACx_INT.MonSETTYPE = ACx_INT.MonVERSION = ACx_INT.ACx_Version = 0;
+                ACx_INT.stanbyflg = false;
+            }
+        }
     }
 }
