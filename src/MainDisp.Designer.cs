@@ -16670,7 +16670,6 @@ namespace TORRILOR
             this.Opt_01.Name = "Opt_01";
             this.Opt_01.Size = new System.Drawing.Size(60, 22);
             this.Opt_01.Text = "Short";
-            this.Opt_01.Checked = true;
             //
             // Cmd_Time
             //
