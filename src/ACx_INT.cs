@@ -126,14 +126,116 @@ namespace TORRILOR
 		}
 
 		// ---- 表示テキスト ----
+		// Decimal places of an item: a decimal point can be chosen only for an input range above 33
+		// (setdata[21]), by setdata[24] (0-3). It then goes to PV/SV and the items whose unit follows
+		// the range (those Tanei leaves blank for such a range); everything else is whole.
+		public static short Dotpos(short index)
+		{
+			if (setdata[21] <= 33 || setdata[24] < 0 || setdata[24] > 3)
+				return 0;
+			switch (index)
+			{
+				case 13: case 22: case 23: case 26: case 31: case 35: case 36: case 49: case 52: case 55:
+				case 58: case 61: case 72: case 79: case 81: case 82: case 83: case 94: case 109: case 112:
+					return setdata[24];
+				case 85:
+				case 86:
+					// in the range's unit only while setdata[84] is 0, 1 or 3 (else "%")
+					return setdata[84] == 0 || setdata[84] == 1 || setdata[84] == 3 ? setdata[24] : (short)0;
+			}
+			// program steps except their time (+1), and the first item of each zone block
+			if ((index >= 123 && index <= 317 && (index - 123) % 13 != 1) || (index >= 318 && index <= 357 && (index - 318) % 8 == 0))
+				return setdata[24];
+			return 0;
+		}
+
+		// setdata[index] as text without unit, readable by Conversion.Val. Time items (74, 75,
+		// 124+13k) hold a count of minutes (setdata[77] = 0: h:mm) or seconds (m:ss) and show both
+		// fields; a selection item shows its stored number.
 		public static string MakeTextdata(short index)
 		{
-			return Conversions.ToString(setdata[index]);
+			int v = setdata[index];
+			if (index == 74 || index == 75 || (index >= 124 && index <= 306 && (index - 124) % 13 == 0))
+				return (v < 0 ? "-" : "") + Conversions.ToString(Math.Abs(v) / 60) + ":" + Strings.Format(Math.Abs(v) % 60, "00");
+			short d = Dotpos(index);
+			if (d == 0)
+				return Conversions.ToString(v);
+			return (v / Math.Pow(10, d)).ToString("F" + Conversions.ToString(d), System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		// ---- ダイアログの準備 ----
+		// for the dialogs: the current text of item SetNo, and for a selection item the values to
+		// choose from
+		public static string SetText = "";
+		public static short[] SelectData = new short[0];
+
 		public static void init_setdata(string text)
 		{
+			SetText = text;
+			// Limits, in the unit the dialog takes: the 16-bit range, as the code gives none; a time
+			// (a text with ":") from 0.
+			High_lim = 32767 / Math.Pow(10, Dotpos(SetNo));
+			Low_lim = Strings.InStr(text, ":") > 0 ? 0 : -32768 / Math.Pow(10, Dotpos(SetNo));
+			// Choices: 0 up to the highest value the code tests the item for (24: decimal places);
+			// other numbers can still be typed.
+			short n = 1;
+			switch (SetNo)
+			{
+				case 24: case 84: case 96: n = 3; break;
+				case 21: n = 34; break;
+				case 40: case 41: case 42: case 43: n = 14; break;
+				case 44: case 45: case 46: case 47: case 48: n = 19; break;
+			}
+			SelectData = new short[n + 1];
+			for (short i = 0; i <= n; i++)
+				SelectData[i] = i;
+		}
+
+		// An entry is taken when it is a number within Low_lim..High_lim; else a message refuses it.
+		public static bool Limitcheck(string text)
+		{
+			if (Information.IsNumeric(text) && Conversion.Val(text) >= Low_lim && Conversion.Val(text) <= High_lim)
+				return true;
+			Interaction.MsgBox("Enter a number from " + Conversions.ToString(Low_lim) + " to " + Conversions.ToString(High_lim) + ".", MsgBoxStyle.Exclamation);
+			return false;
+		}
+
+		// A dialog's OK: the new value of item SetNo. Online it is written to the controller as
+		// ReadPID writes, and any answer but OK brings the old value back from setdata2. Then the
+		// main window shows it.
+		public static void Setdata_Write(short value)
+		{
+			setdata[SetNo] = value;
+			Chengdataflg = true;
+			if (onlineflg)
+			{
+				MainDisp m = My.MyProject.Forms.MainDisp;
+				Itemdata = Strings.Right("0000" + Conversion.Hex(CommandAdr[SetNo]), 4);
+				string rsp = Sendcomm(strAdr, "", "06", Itemdata, Strings.Right("0000" + Conversion.Hex(value), 4), 3);
+				Commstopflg = false;
+				// protocol "0": ACK/NAK first; "1": echoed code at 4; others at 3 ("06" OK, "86" NG)
+				string s = Operators.CompareString(Protocol, "0", false) == 0 ? Strings.Mid(rsp, 1, 1) : Strings.Mid(rsp, Operators.CompareString(Protocol, "1", false) == 0 ? 4 : 3, 2);
+				m.StatusLabel2.Text = "";
+				m.StatusLabel2.BackColor = System.Drawing.Color.White;
+				if (Operators.CompareString(s, "\u0006", false) == 0 || Operators.CompareString(s, "06", false) == 0)
+				{
+					m.StatusLabel1.BackColor = System.Drawing.Color.Orange;
+					m.StatusLabel1.Text = "OK";
+				}
+				else
+				{
+					m.StatusLabel1.Text = "NG";
+					setdata[SetNo] = setdata2[SetNo];
+					if (Operators.CompareString(s, "", false) == 0)
+					{
+						// タイムアウト
+						m.StatusLabel2.BackColor = System.Drawing.Color.Red;
+						m.StatusLabel2.Text = My.Resources.Resources.msg008;
+						Commstopflg = true;
+					}
+				}
+			}
+			My.MyProject.Forms.MainDisp.DisplayAll();
 		}
 
 		// ---- 送信 ----
