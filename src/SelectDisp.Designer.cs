@@ -22,14 +22,14 @@ namespace TORRILOR
 			this.DispSetdata.Name = "DispSetdata";
 			this.DispSetdata.ReadOnly = true;
 			this.DispSetdata.Size = new System.Drawing.Size(160, 20);
-			this.DispSetdata.TabIndex = 0;
+			this.DispSetdata.TabIndex = 1;
 			//
 			// ChangeData
 			//
 			this.ChangeData.Location = new System.Drawing.Point(12, 42);
 			this.ChangeData.Name = "ChangeData";
 			this.ChangeData.Size = new System.Drawing.Size(160, 20);
-			this.ChangeData.TabIndex = 1;
+			this.ChangeData.TabIndex = 0;
 			//
 			// OK_Button
 			//

@@ -24,21 +24,21 @@ namespace TORRILOR
 			this.DispSetdata.Name = "DispSetdata";
 			this.DispSetdata.ReadOnly = true;
 			this.DispSetdata.Size = new System.Drawing.Size(160, 20);
-			this.DispSetdata.TabIndex = 0;
+			this.DispSetdata.TabIndex = 2;
 			//
 			// Text_Time1
 			//
 			this.Text_Time1.Location = new System.Drawing.Point(12, 42);
 			this.Text_Time1.Name = "Text_Time1";
 			this.Text_Time1.Size = new System.Drawing.Size(75, 20);
-			this.Text_Time1.TabIndex = 1;
+			this.Text_Time1.TabIndex = 0;
 			//
 			// Text_Time2
 			//
 			this.Text_Time2.Location = new System.Drawing.Point(97, 42);
 			this.Text_Time2.Name = "Text_Time2";
 			this.Text_Time2.Size = new System.Drawing.Size(75, 20);
-			this.Text_Time2.TabIndex = 2;
+			this.Text_Time2.TabIndex = 1;
 			//
 			// OK_Button
 			//

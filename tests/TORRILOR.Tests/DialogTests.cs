@@ -16,8 +16,6 @@ namespace TORRILOR.Tests
             Array.Clear(ACx_INT.setdata, 0, ACx_INT.setdata.Length);
             ACx_INT.MonSTATUS2 = 0;
             ACx_INT.onlineflg = false;
-            if (ACx_INT.ACxCom == null)
-                ACx_INT.ACxCom = new ShinkoComm.SerialComm();
         }
 
         // As a user: chooses the button's pages and clicks it; a timer fills the dialog that opens
@@ -173,6 +171,54 @@ namespace TORRILOR.Tests
                     Forms.m_SettingDisp1.OK_Button.PerformClick();
                 }));
                 Assert.Equal(before, m.Lbl_Division1.Text);
+            });
+        }
+
+        // Online (through Cmd_ONLINE, against the stand-in) an edit is written to the controller;
+        // when the controller does not answer, the old value comes back with NG and the timeout.
+        [Fact]
+        public void OnlineEditReachesTheControllerOrComesBack()
+        {
+            string item = Strings.Mid(ACx_INT.CommandNo[123], 5, 4);
+            WithMain(m =>
+            {
+                try
+                {
+                    m.Cmd_ONLINE.PerformClick();
+                    Assert.True(ACx_INT.onlineflg);
+                    Assert.Equal(250, ACx_INT.setdata[123]);
+                    Edit(m, m.Cmd_Set001, () => Forms.m_SettingDisp, () =>
+                    {
+                        Forms.m_SettingDisp.ChangeData.Text = "260";
+                        Forms.m_SettingDisp.OK_Button.PerformClick();
+                    });
+                    Assert.Equal("OK", m.StatusLabel1.Text);
+                    Assert.Equal("260", m.Lbl_001.Text);
+                    ACx_INT.ReadDataSet(ACx_INT.Sendcomm(ACx_INT.strAdr, "", "03", item, "", 3), 123);
+                    Assert.Equal(260, ACx_INT.setdata[123]);
+
+                    // the controller moves to address 33, so nothing answers the write
+                    ACx_INT.Sendcomm(ACx_INT.strAdr, "", "06", "0001", "0021", 3);
+                    Edit(m, m.Cmd_Set001, () => Forms.m_SettingDisp, () =>
+                    {
+                        Forms.m_SettingDisp.ChangeData.Text = "270";
+                        Forms.m_SettingDisp.OK_Button.PerformClick();
+                    });
+                    Assert.Equal(260, ACx_INT.setdata[123]);
+                    Assert.Equal("260", m.Lbl_001.Text);
+                    Assert.Equal("NG", m.StatusLabel1.Text);
+                    Assert.Equal(System.Drawing.Color.Red, m.StatusLabel2.BackColor);
+                }
+                finally
+                {
+                    ACx_INT.Sendcomm("33", "", "06", "0001", "0020", 3);
+                    ACx_INT.Sendcomm(ACx_INT.strAdr, "", "06", item, "00FA", 3);
+                    if (ACx_INT.onlineflg)
+                        m.Cmd_ONLINE.PerformClick();
+                    ACx_INT.Commstopflg = false;
+                    ACx_INT.Power_flg = false;
+                    ACx_INT.Dummy_flg = false;
+                }
             });
         }
 
