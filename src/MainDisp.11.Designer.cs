@@ -307,6 +307,7 @@ namespace TORRILOR
 
             else
             {
+                SM4Display();
                 AddDisplay();
             }
 

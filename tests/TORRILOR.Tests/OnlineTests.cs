@@ -192,5 +192,26 @@ namespace TORRILOR.Tests
                 form.Close();
             }
         }
+    
+        // In program mode the step rows that AddDisplay shows carry their values too.
+        [Fact]
+        public void Display1FillsTheStepValuesInProgramMode()
+        {
+            var form = Open();
+            try
+            {
+                ACx_INT.MonSTATUS2 = 4096;
+                ACx_INT.setdata[123] = 250;
+                form.Display1();
+                Assert.True(ACx_INT.VisibleSet[107]);
+                Assert.Equal(ACx_INT.MakeTextdata(123), form.Lbl_P123.Text);
+            }
+            finally
+            {
+                ACx_INT.MonSTATUS2 = 0;
+                ACx_INT.setdata[123] = 0;
+                form.Close();
+            }
+        }
     }
 }
