@@ -200,41 +200,47 @@ namespace TORRILOR
 			return false;
 		}
 
-		// A dialog's OK: the new value of item SetNo. Online it is written to the controller as
-		// ReadPID writes, and any answer but OK brings the old value back from setdata2. Then the
-		// main window shows it.
+		// Writes setdata[index] to the controller as ReadPID writes and shows OK/NG/timeout on the
+		// main window. Returns "06" for OK, "" when nothing answered, anything else for NG.
+		public static string Writedata(short index)
+		{
+			MainDisp m = My.MyProject.Forms.MainDisp;
+			Itemdata = Strings.Right("0000" + Conversion.Hex(CommandAdr[index]), 4);
+			string rsp = Sendcomm(strAdr, "", "06", Itemdata, Strings.Right("0000" + Conversion.Hex(setdata[index]), 4), 3);
+			Commstopflg = false;
+			// protocol "0": ACK/NAK first; "1": echoed code at 4; others at 3 ("06" OK, "86" NG)
+			string s = Operators.CompareString(Protocol, "0", false) == 0 ? Strings.Mid(rsp, 1, 1) : Strings.Mid(rsp, Operators.CompareString(Protocol, "1", false) == 0 ? 4 : 3, 2);
+			if (Operators.CompareString(s, "\u0006", false) == 0)
+				s = "06";
+			m.StatusLabel2.Text = "";
+			m.StatusLabel2.BackColor = System.Drawing.Color.White;
+			if (Operators.CompareString(s, "06", false) == 0)
+			{
+				m.StatusLabel1.BackColor = System.Drawing.Color.Orange;
+				m.StatusLabel1.Text = "OK";
+			}
+			else
+			{
+				m.StatusLabel1.Text = "NG";
+				if (Operators.CompareString(s, "", false) == 0)
+				{
+					// タイムアウト
+					m.StatusLabel2.BackColor = System.Drawing.Color.Red;
+					m.StatusLabel2.Text = My.Resources.Resources.msg008;
+					Commstopflg = true;
+				}
+			}
+			return s;
+		}
+
+		// A dialog's OK: the new value of item SetNo. Online it is written to the controller, and
+		// any answer but OK brings the old value back from setdata2. Then the main window shows it.
 		public static void Setdata_Write(short value)
 		{
 			setdata[SetNo] = value;
 			Chengdataflg = true;
-			if (onlineflg)
-			{
-				MainDisp m = My.MyProject.Forms.MainDisp;
-				Itemdata = Strings.Right("0000" + Conversion.Hex(CommandAdr[SetNo]), 4);
-				string rsp = Sendcomm(strAdr, "", "06", Itemdata, Strings.Right("0000" + Conversion.Hex(value), 4), 3);
-				Commstopflg = false;
-				// protocol "0": ACK/NAK first; "1": echoed code at 4; others at 3 ("06" OK, "86" NG)
-				string s = Operators.CompareString(Protocol, "0", false) == 0 ? Strings.Mid(rsp, 1, 1) : Strings.Mid(rsp, Operators.CompareString(Protocol, "1", false) == 0 ? 4 : 3, 2);
-				m.StatusLabel2.Text = "";
-				m.StatusLabel2.BackColor = System.Drawing.Color.White;
-				if (Operators.CompareString(s, "\u0006", false) == 0 || Operators.CompareString(s, "06", false) == 0)
-				{
-					m.StatusLabel1.BackColor = System.Drawing.Color.Orange;
-					m.StatusLabel1.Text = "OK";
-				}
-				else
-				{
-					m.StatusLabel1.Text = "NG";
-					setdata[SetNo] = setdata2[SetNo];
-					if (Operators.CompareString(s, "", false) == 0)
-					{
-						// タイムアウト
-						m.StatusLabel2.BackColor = System.Drawing.Color.Red;
-						m.StatusLabel2.Text = My.Resources.Resources.msg008;
-						Commstopflg = true;
-					}
-				}
-			}
+			if (onlineflg && Operators.CompareString(Writedata(SetNo), "06", false) != 0)
+				setdata[SetNo] = setdata2[SetNo];
 			My.MyProject.Forms.MainDisp.DisplayAll();
 		}
 

@@ -933,44 +933,17 @@ namespace TORRILOR
             }
         }
 
-        // コントローラへ全設定を書込み: 設定項目だけを ReadPID の書込みと同じく "06" で送り、
-        // タイムアウトで止める。モニタ値・ステータス・版・運転動作の語 (108-122) と 358 は送らない
+        // コントローラへ全設定を書込み: 設定項目だけを "06" で送り、タイムアウトで止める。
+        // モニタ値・ステータス・版・運転動作の語 (108-122) と 358 は送らない
         private void Menu_Down_Click(object sender, EventArgs e)
         {
             short i;
-            string rsp, s;
             for (i = 12; i <= 359; i++)
             {
                 if ((i >= 108 & i <= 122) | i == 358 | (i == 359 & ACx_INT.ACx_Version < 3))
                     continue;
-                ACx_INT.Itemdata = Strings.Right("0000" + Conversion.Hex(ACx_INT.CommandAdr[i]), 4);
-                rsp = ACx_INT.Sendcomm(ACx_INT.strAdr, "", "06", ACx_INT.Itemdata, Strings.Right("0000" + Conversion.Hex(ACx_INT.setdata[i]), 4), 3);
-                ACx_INT.Commstopflg = false;
-                // 0:SYSC は ACK を "06" の応答と同じに扱う
-                if (StringType.StrCmp(ACx_INT.Protocol, "0", false) == 0)
-                    s = StringType.StrCmp(Strings.Mid(rsp, 1, 1), "\u0006", false) == 0 ? "06" : Strings.Mid(rsp, 1, 1);
-                else
-                    s = Strings.Mid(rsp, StringType.StrCmp(ACx_INT.Protocol, "1", false) == 0 ? 4 : 3, 2);
-                StatusLabel2.Text = "";
-                StatusLabel2.BackColor = Color.White;
-                if (StringType.StrCmp(s, "06", false) == 0)
-                {
-                    // 正常
-                    StatusLabel1.BackColor = Color.Orange;
-                    StatusLabel1.Text = "OK";
-                }
-                else
-                {
-                    StatusLabel1.Text = "NG";
-                    if (StringType.StrCmp(s, "", false) == 0)
-                    {
-                        // タイムアウト
-                        StatusLabel2.BackColor = Color.Red;
-                        StatusLabel2.Text = My.Resources.Resources.msg008;
-                        ACx_INT.Commstopflg = true;
-                        return;
-                    }
-                }
+                if (StringType.StrCmp(ACx_INT.Writedata(i), "", false) == 0)
+                    return;
             }
         }
 
