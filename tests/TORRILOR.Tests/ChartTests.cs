@@ -41,28 +41,40 @@ namespace TORRILOR.Tests
         {
             File.Delete("ACDR.txt");
             var form = Open();
+            var fill = new Timer { Interval = 100 };
+            fill.Tick += (s, e) =>
+            {
+                var d = My.MyProject.Forms.m_SettingDisp1;
+                if (d == null || !d.Visible) return;
+                fill.Stop();
+                d.ChangeData.Text = "300";
+                d.OK_Button.PerformClick();
+            };
             try
             {
-                form.Opt_03.PerformClick();
-                Assert.Equal(2, ACx_INT.Chart_Xmode);
+                fill.Start();
+                form.Cmd_SH.PerformClick();
+                Assert.Equal("300", form.Lbl_High1.Text);
+                Assert.Equal(300, ACx_INT.Chart_YSH);
             }
             finally
             {
+                fill.Dispose();
                 form.Close();
             }
-            ACx_INT.Chart_Xmode = 0;
+            ACx_INT.Chart_YSH = 400;
             form = Open();
             try
             {
-                Assert.Equal(2, ACx_INT.Chart_Xmode);
-                Assert.True(form.Opt_03.Checked);
-                Assert.False(form.Opt_01.Checked);
+                Assert.Equal(300, ACx_INT.Chart_YSH);
+                Assert.Equal("300", form.Lbl_High1.Text);
+                Assert.Equal("300", form.Label8.Text);
             }
             finally
             {
-                form.Opt_01.PerformClick();
                 form.Close();
                 File.Delete("ACDR.txt");
+                ACx_INT.Chart_YSH = 400;
             }
         }
 
