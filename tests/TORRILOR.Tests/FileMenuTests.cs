@@ -99,7 +99,7 @@ namespace TORRILOR.Tests
             File.Delete("PrintForm.png");
             form.Menu_Print.PerformClick();
             using (var page = new System.Drawing.Bitmap("PrintForm.png"))
-                Assert.Equal(form.Width, page.Width);
+                Assert.Equal(form.ClientSize.Width, page.Width);
             form.Menu_Exit.PerformClick();
             Assert.True(form.IsDisposed);
             File.Delete("PrintForm.png");
