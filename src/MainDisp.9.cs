@@ -885,8 +885,8 @@ namespace TORRILOR
                 if (File1.ShowDialog() != DialogResult.OK)
                     return;
                 lines = System.IO.File.ReadAllLines(File1.FileName);
-                // 120= MonVersion: 359 follows 357 only from version 3 (270) on, then MonOPUSE
-                // and MonSETTYPE. Every line is one 16-bit value.
+                // 120= MonVersion gives ACx_Version; 359 follows 357 in a file of 349 lines, then
+                // MonOPUSE and MonSETTYPE. Every line is one 16-bit value.
                 ver = 0;
                 if (lines.Length > 108)
                 {
@@ -897,7 +897,7 @@ namespace TORRILOR
                     else if (Conversion.Val(lines[108]) >= 266)
                         ver = 1;
                 }
-                bool ok = lines.Length == (ver >= 3 ? 349 : 348);
+                bool ok = lines.Length == 348 | lines.Length == 349;
                 foreach (string line in lines)
                 {
                     if (!Information.IsNumeric(line) || Conversion.Val(line) != Conversion.Int(Conversion.Val(line)) || Conversion.Val(line) < -32768 || Conversion.Val(line) > 32767)
@@ -910,7 +910,7 @@ namespace TORRILOR
                 }
                 for (i = 12; i <= 357; i++)
                     ACx_INT.setdata[i] = (short)Math.Round(Conversion.Val(lines[i - 12]));
-                if (ver >= 3)
+                if (lines.Length == 349)
                     ACx_INT.setdata[359] = (short)Math.Round(Conversion.Val(lines[346]));
                 ACx_INT.MonOPUSE = (short)Math.Round(Conversion.Val(lines[lines.Length - 2]));
                 ACx_INT.MonSETTYPE = (short)Math.Round(Conversion.Val(lines[lines.Length - 1]));

@@ -41,6 +41,7 @@ namespace TORRILOR.Tests
             form.Show();
             Application.DoEvents();
             string file = Path.Combine(Path.GetTempPath(), "roundtrip.tdf");
+            string file2 = Path.Combine(Path.GetTempPath(), "roundtrip2.tdf");
             File.Delete(file);
             try
             {
@@ -61,11 +62,33 @@ namespace TORRILOR.Tests
                 Assert.Equal(-123, ACx_INT.setdata[357]);
                 Assert.Equal(2, ACx_INT.setdata[359]);
                 Assert.Equal(0x4101, ACx_INT.MonOPUSE);
+                // saved offline at version 0 (348 lines), loaded online, saved again: the
+                // version line is now the controller's 270, and the file still loads
+                ACx_INT.ACx_Version = 0;
+                ACx_INT.setdata[120] = 0;
+                File.Delete(file);
+                WithFile(form.Menu_Save, form.SaveFileDialog1, file);
+                form.Cmd_ONLINE.PerformClick();
+                Assert.Equal(0, WithFile(form.Menu_Load, form.OpenFileDialog1, file));
+                File.Delete(file2);
+                WithFile(form.Menu_Save, form.SaveFileDialog1, file2);
+                Assert.Equal("270", File.ReadAllLines(file2)[108]);
+                ACx_INT.setdata[21] = 0;
+                ACx_INT.setdata[357] = 0;
+                Assert.Equal(0, WithFile(form.Menu_Load, form.OpenFileDialog1, file2));
+                Assert.Equal(5, ACx_INT.setdata[21]);
+                Assert.Equal(-123, ACx_INT.setdata[357]);
             }
             finally
             {
+                if (ACx_INT.onlineflg)
+                    form.Cmd_ONLINE.PerformClick();
                 form.Close();
                 File.Delete(file);
+                File.Delete(file2);
+                System.Array.Clear(ACx_INT.setdata, 0, ACx_INT.setdata.Length);
+                ACx_INT.MonSTATUS1 = ACx_INT.MonSTATUS2 = ACx_INT.MonOPUSE = ACx_INT.MonSETTYPE = ACx_INT.MonVERSION = ACx_INT.ACx_Version = 0;
+                ACx_INT.stanbyflg = false;
             }
         }
     
