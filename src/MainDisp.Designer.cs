@@ -9228,7 +9228,7 @@ namespace TORRILOR
             this.ProgressBar4 = new System.Windows.Forms.ProgressBar();
             this.ProgressBar3 = new System.Windows.Forms.ProgressBar();
             this.SuspendLayout();
-            this.Timer_Chart.Interval = 500;
+            this.Timer_Chart.Interval = 200;
             //
             // Menu1
             //
