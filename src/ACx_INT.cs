@@ -221,6 +221,7 @@ namespace TORRILOR
 			}
 			else
 			{
+				m.StatusLabel1.BackColor = System.Drawing.Color.Red;
 				m.StatusLabel1.Text = "NG";
 				if (Operators.CompareString(s, "", false) == 0)
 				{

@@ -9305,18 +9305,6 @@ namespace TORRILOR
             this.StatusLabel4.Name = "StatusLabel4";
             this.StatusLabel4.Size = new System.Drawing.Size(200, 17);
             //
-            // Menu1
-            //
-            this.Menu1.Location = new System.Drawing.Point(0, 0);
-            this.Menu1.Name = "Menu1";
-            this.Menu1.Size = new System.Drawing.Size(1000, 24);
-            //
-            // StatusStrip1
-            //
-            this.StatusStrip1.Location = new System.Drawing.Point(0, 768);
-            this.StatusStrip1.Name = "StatusStrip1";
-            this.StatusStrip1.Size = new System.Drawing.Size(1000, 22);
-            //
             // TabControl1
             //
             this.TabControl1.Location = new System.Drawing.Point(4, 163);

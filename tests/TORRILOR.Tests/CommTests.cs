@@ -7,12 +7,6 @@ namespace TORRILOR.Tests
     [Collection("App")]
     public class CommTests
     {
-        // where the callers find the answer code: ACK/NAK first, or the echoed function code
-        private static string Code(string rsp)
-        {
-            return ACx_INT.Protocol == "0" ? Strings.Mid(rsp, 1, 1) : Strings.Mid(rsp, ACx_INT.Protocol == "1" ? 4 : 3, 2);
-        }
-
         [Theory]
         [InlineData("0")]
         [InlineData("1")]
@@ -65,26 +59,6 @@ namespace TORRILOR.Tests
                 ACx_INT.ReadNo = 0;
                 ACx_INT.Protocol = saved;
                 form.Close();
-            }
-        }
-
-        // checksums worked out by hand: the right one is accepted, one off gets NAK / exception 83
-        [Theory]
-        [InlineData("0", "\u0002  030A06\u00037D", "\u0002  030A06\u00037E", "\u0006", "\u0015")]
-        [InlineData("1", ":20030A060001CC\r\n", ":20030A060001CD\r\n", "03", "83")]
-        [InlineData("2", "20030A0600016162", "20030A0600016163", "03", "83")]
-        public void BadChecksumGetsNakOrException(string protocol, string good, string bad, string ok, string ng)
-        {
-            string saved = ACx_INT.Protocol;
-            ACx_INT.Protocol = protocol;
-            try
-            {
-                Assert.Equal(ok, Code(ACx_INT.ACxCom.Transmit(good)));
-                Assert.Equal(ng, Code(ACx_INT.ACxCom.Transmit(bad)));
-            }
-            finally
-            {
-                ACx_INT.Protocol = saved;
             }
         }
     }

@@ -207,6 +207,7 @@ namespace TORRILOR.Tests
                     Assert.Equal(260, ACx_INT.setdata[123]);
                     Assert.Equal("260", m.Lbl_001.Text);
                     Assert.Equal("NG", m.StatusLabel1.Text);
+                    Assert.Equal(System.Drawing.Color.Red, m.StatusLabel1.BackColor);
                     Assert.Equal(System.Drawing.Color.Red, m.StatusLabel2.BackColor);
                 }
                 finally
