@@ -135,16 +135,11 @@ namespace TORRILOR.Tests
             }
             finally
             {
-                if (ACx_INT.onlineflg)
-                    form.Cmd_ONLINE.PerformClick();
                 form.CheckBox1.Checked = false;
                 form.CheckBox2.Checked = false;
-                form.Close();
+                OnlineTests.Close(form);
                 File.Delete(log.Replace('\\', '/'));
                 File.Delete("ACDR.txt");
-                System.Array.Clear(ACx_INT.setdata, 0, ACx_INT.setdata.Length);
-                ACx_INT.MonSTATUS1 = ACx_INT.MonSTATUS2 = ACx_INT.MonOPUSE = ACx_INT.MonSETTYPE = ACx_INT.MonVERSION = ACx_INT.ACx_Version = 0;
-                ACx_INT.stanbyflg = false;
             }
         }
     }

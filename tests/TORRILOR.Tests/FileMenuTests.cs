@@ -81,14 +81,9 @@ namespace TORRILOR.Tests
             }
             finally
             {
-                if (ACx_INT.onlineflg)
-                    form.Cmd_ONLINE.PerformClick();
-                form.Close();
+                OnlineTests.Close(form);
                 File.Delete(file);
                 File.Delete(file2);
-                System.Array.Clear(ACx_INT.setdata, 0, ACx_INT.setdata.Length);
-                ACx_INT.MonSTATUS1 = ACx_INT.MonSTATUS2 = ACx_INT.MonOPUSE = ACx_INT.MonSETTYPE = ACx_INT.MonVERSION = ACx_INT.ACx_Version = 0;
-                ACx_INT.stanbyflg = false;
             }
         }
     
@@ -157,10 +152,7 @@ namespace TORRILOR.Tests
                 ACx_INT.setdata[22] = sv;
                 ACx_INT.setdata[357] = last;
                 form.Menu_Down.PerformClick();
-                form.Close();
-                System.Array.Clear(ACx_INT.setdata, 0, ACx_INT.setdata.Length);
-                ACx_INT.MonSTATUS1 = ACx_INT.MonSTATUS2 = ACx_INT.MonOPUSE = ACx_INT.MonSETTYPE = ACx_INT.MonVERSION = ACx_INT.ACx_Version = 0;
-                ACx_INT.stanbyflg = false;
+                OnlineTests.Close(form);
             }
         }
     }

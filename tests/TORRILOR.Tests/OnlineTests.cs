@@ -37,7 +37,7 @@ namespace TORRILOR.Tests
         }
 
         // goes offline and forgets what the controller gave, for the other tests
-        private static void Close(MainDisp form)
+        internal static void Close(MainDisp form)
         {
             if (ACx_INT.onlineflg)
                 form.Cmd_ONLINE.PerformClick();
