@@ -96,12 +96,14 @@ namespace TORRILOR {
                         ACx_INT.nowtim_H = nowTime.Hour;
                         ACx_INT.nowtim_H *= 3600;
 
-                        nowTime = DateTime.Now;
                         ACx_INT.nowtim_M = nowTime.Minute;
                         ACx_INT.nowtim_M *= 60;
 
-                        nowTime = DateTime.Now;
                         ACx_INT.nowtim_S = nowTime.Second;
+                        // A time of day below the last tick's means midnight has passed, so a due
+                        // time that wrapped past it is ahead again.
+                        if (ACx_INT.nowtim_H + ACx_INT.nowtim_M + ACx_INT.nowtim_S < ACx_INT.nowtime)
+                            ACx_INT.timeflg2 = false;
                         ACx_INT.nowtime = ACx_INT.nowtim_H + ACx_INT.nowtim_M + ACx_INT.nowtim_S;
 
                         // addtim is the second at which the next sample is due. timeflg1 lets only
@@ -255,12 +257,14 @@ namespace TORRILOR {
                                         ACx_INT.Xcount_X = ACx_INT.Xcount * ACx_INT.Scaldot_X;
                                         ACx_INT.SVX2[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                                         ACx_INT.SVY2[ACx_INT.Dotcount] = ACx_INT.Ydot2;
-                                        if (!ACx_INT.Power_flg) {
-                                            myGraphics.DrawLine(MyPen2, ACx_INT.SVX1[ACx_INT.Dotcount - 1], ACx_INT.SVY1[ACx_INT.Dotcount - 1],
-                                                ACx_INT.SVX2[ACx_INT.Dotcount], ACx_INT.SVY2[ACx_INT.Dotcount]);
-                                            ACx_INT.Dotcount_flg2[ACx_INT.Dotcount] = false;
-                                        } else
-                                            ACx_INT.Dotcount_flg2[ACx_INT.Dotcount] = true;
+                                        if (ACx_INT.Dotcount != 0) {
+                                            if (!ACx_INT.Power_flg) {
+                                                myGraphics.DrawLine(MyPen2, ACx_INT.SVX1[ACx_INT.Dotcount - 1], ACx_INT.SVY1[ACx_INT.Dotcount - 1],
+                                                    ACx_INT.SVX2[ACx_INT.Dotcount], ACx_INT.SVY2[ACx_INT.Dotcount]);
+                                                ACx_INT.Dotcount_flg2[ACx_INT.Dotcount] = false;
+                                            } else
+                                                ACx_INT.Dotcount_flg2[ACx_INT.Dotcount] = true;
+                                        }
 
                                         ACx_INT.SVX1[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                                         ACx_INT.SVY1[ACx_INT.Dotcount] = ACx_INT.Ydot2;
@@ -296,12 +300,14 @@ namespace TORRILOR {
                                         ACx_INT.Xcount_X = ACx_INT.Xcount * ACx_INT.Scaldot_X;
                                         ACx_INT.MVX2[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                                         ACx_INT.MVY2[ACx_INT.Dotcount] = ACx_INT.Ydot3;
-                                        if (!ACx_INT.Power_flg) {
-                                            myGraphics.DrawLine(MyPen3, ACx_INT.MVX1[ACx_INT.Dotcount - 1], ACx_INT.MVY1[ACx_INT.Dotcount - 1],
-                                                ACx_INT.MVX2[ACx_INT.Dotcount], ACx_INT.MVY2[ACx_INT.Dotcount]);
-                                            ACx_INT.Dotcount_flg3[ACx_INT.Dotcount] = false;
-                                        } else
-                                            ACx_INT.Dotcount_flg3[ACx_INT.Dotcount] = true;
+                                        if (ACx_INT.Dotcount != 0) {
+                                            if (!ACx_INT.Power_flg) {
+                                                myGraphics.DrawLine(MyPen3, ACx_INT.MVX1[ACx_INT.Dotcount - 1], ACx_INT.MVY1[ACx_INT.Dotcount - 1],
+                                                    ACx_INT.MVX2[ACx_INT.Dotcount], ACx_INT.MVY2[ACx_INT.Dotcount]);
+                                                ACx_INT.Dotcount_flg3[ACx_INT.Dotcount] = false;
+                                            } else
+                                                ACx_INT.Dotcount_flg3[ACx_INT.Dotcount] = true;
+                                        }
 
                                         ACx_INT.MVX1[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                                         ACx_INT.MVY1[ACx_INT.Dotcount] = ACx_INT.Ydot3;
@@ -339,12 +345,14 @@ namespace TORRILOR {
                                             ACx_INT.Xcount_X = ACx_INT.Xcount * ACx_INT.Scaldot_X;
                                             ACx_INT.MVX4[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                                             ACx_INT.MVY4[ACx_INT.Dotcount] = ACx_INT.Ydot4;
-                                            if (!ACx_INT.Power_flg) {
-                                                myGraphics.DrawLine(MyPen4, ACx_INT.MVX3[ACx_INT.Dotcount - 1], ACx_INT.MVY3[ACx_INT.Dotcount - 1],
-                                                    ACx_INT.MVX4[ACx_INT.Dotcount], ACx_INT.MVY4[ACx_INT.Dotcount]);
-                                                ACx_INT.Dotcount_flg4[ACx_INT.Dotcount] = false;
-                                            } else
-                                                ACx_INT.Dotcount_flg4[ACx_INT.Dotcount] = true;
+                                            if (ACx_INT.Dotcount != 0) {
+                                                if (!ACx_INT.Power_flg) {
+                                                    myGraphics.DrawLine(MyPen4, ACx_INT.MVX3[ACx_INT.Dotcount - 1], ACx_INT.MVY3[ACx_INT.Dotcount - 1],
+                                                        ACx_INT.MVX4[ACx_INT.Dotcount], ACx_INT.MVY4[ACx_INT.Dotcount]);
+                                                    ACx_INT.Dotcount_flg4[ACx_INT.Dotcount] = false;
+                                                } else
+                                                    ACx_INT.Dotcount_flg4[ACx_INT.Dotcount] = true;
+                                            }
 
                                             ACx_INT.MVX3[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                                             ACx_INT.MVY3[ACx_INT.Dotcount] = ACx_INT.Ydot4;

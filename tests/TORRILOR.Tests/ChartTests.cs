@@ -142,5 +142,44 @@ namespace TORRILOR.Tests
                 File.Delete("ACDR.txt");
             }
         }
+
+        [Fact]
+        public void TraceLogsAfterAnEarlyRepaintAndSamplesPastAMissedSecondAfterMidnight()
+        {
+            var form = Open();
+            string before = form.Label7.Text, log = "";
+            try
+            {
+                form.Cmd_ONLINE.PerformClick();
+                form.CheckBox2.Checked = form.CheckBox3.Checked = form.CheckBox4.Checked = true;
+                Wait(() => form.Label_SV.Text == "250");
+                Assert.Equal(0, CloseModals(() =>
+                {
+                    form.Cmd_Start1.PerformClick();
+                    // the chart is repainted before the trace's first tick
+                    form.PictureBox1.Refresh();
+                    Wait(() => ACx_INT.Dotcount >= 1);
+                    // the last tick came at 23:59:59, and the due second after midnight was missed
+                    ACx_INT.nowtime = 86399;
+                    ACx_INT.addtim = (int)System.DateTime.Now.TimeOfDay.TotalSeconds - 1;
+                    ACx_INT.timeflg2 = true;
+                    Wait(() => ACx_INT.Dotcount >= 2);
+                }));
+                Assert.True(ACx_INT.Dotcount >= 2);
+                log = form.Label7.Text;
+                Assert.NotEqual(before, log);
+                var rows = File.ReadAllLines(log.Replace('\\', '/'));
+                Assert.EndsWith("\"SV\",\"MV1\",\"MV2\"", rows[1]);
+                Assert.True(rows.Length >= 5);
+            }
+            finally
+            {
+                form.Cmd_Start2.PerformClick();
+                form.CheckBox2.Checked = form.CheckBox3.Checked = form.CheckBox4.Checked = false;
+                OnlineTests.Close(form);
+                if (log != "") File.Delete(log.Replace('\\', '/'));
+                File.Delete("ACDR.txt");
+            }
+        }
     }
 }
