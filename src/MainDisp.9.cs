@@ -856,8 +856,11 @@ namespace TORRILOR
             }
             catch (Exception ex)
             {
-                // An exception only restores the starting folder. The status flag is still cleared
+                // A file left open by a failed write is closed, the user is told that the file was
+                // not saved, and the starting folder is restored. The status flag is still cleared
                 // below.
+                Microsoft.VisualBasic.FileSystem.FileClose();
+                Interaction.MsgBox(My.Resources.Resources.msg051, MsgBoxStyle.OkOnly);
                 File1.InitialDirectory = My.MyProject.Application.Info.DirectoryPath + "\\Setdata\\";
             }
             // 終了

@@ -88,6 +88,24 @@ namespace TORRILOR.Tests
         }
     
         [Fact]
+        public void SaveThatCannotWriteSaysSo()
+        {
+            var form = My.MyProject.Forms.MainDisp;
+            form.Show();
+            Application.DoEvents();
+            try
+            {
+                // a folder that no one may write in
+                Assert.Equal(1, WithFile(form.Menu_Save, form.SaveFileDialog1, "/proc/settings.tdf"));
+                Assert.False(File.Exists("/proc/settings.tdf"));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void FileThatIsNotATdfIsRefused()
         {
             var form = My.MyProject.Forms.MainDisp;
