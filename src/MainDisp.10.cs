@@ -655,6 +655,11 @@ namespace TORRILOR {
                 // as it was left.
                 MessageBox.Show(TORRILOR.My.Resources.Resources.msg055);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+            } finally {
+                // The tick's graphics, pens and brushes are released on every way out.
+                myGraphics.Dispose();
+                MyPen.Dispose(); MyPen2.Dispose(); MyPen3.Dispose(); MyPen4.Dispose();
+                MyAntisolid.Dispose(); MyAntisolid2.Dispose(); MyAntisolid3.Dispose(); MyAntisolid4.Dispose();
             }
         }
 

@@ -393,6 +393,10 @@ namespace TORRILOR {
                     }
                 }
             }
+
+            G.Dispose();
+            Pn1.Dispose(); Pn2.Dispose(); Pn3.Dispose(); Pn4.Dispose();
+            Bru1.Dispose(); Bru2.Dispose(); Bru3.Dispose(); Bru4.Dispose();
         }
 	}
 }

@@ -528,6 +528,8 @@ namespace TORRILOR
 				Label20.Text = "" + Math.Round(Chart_time / 1000.0 * (9 * PictureBox1.MaximumSize.Width) / 600.0);
 				Label21.Text = "" + Math.Round(Chart_time / 1000.0 * (10 * PictureBox1.MaximumSize.Width) / 600.0);
 			}
+
+			graphics.Dispose();
 		}
 	}
 }
