@@ -101,9 +101,6 @@ namespace TORRILOR
                 Cmd_Set018.Visible = false;
                 Cmd_Set019.Visible = false;
                 Cmd_Set020.Visible = false;
-                // Cmd_Set031, Lbl_031 and Lbl_T031 are shown in this branch, but VisibleSet[31] is
-                // set to false. The recorded visibility therefore differs from what is on screen
-                // for item 31.
                 Cmd_Set031.Visible = true;
                 ACx_INT.VisibleSet[12] = false;
                 ACx_INT.VisibleSet[16] = false;
@@ -111,7 +108,7 @@ namespace TORRILOR
                 ACx_INT.VisibleSet[18] = false;
                 ACx_INT.VisibleSet[19] = false;
                 ACx_INT.VisibleSet[20] = false;
-                ACx_INT.VisibleSet[31] = false;
+                ACx_INT.VisibleSet[31] = true;
                 Lbl_012.Visible = false;
                 Lbl_016.Visible = false;
                 Lbl_017.Visible = false;

@@ -354,7 +354,7 @@ namespace TORRILOR
 				ACx_INT.VisibleSet[66] = false;
 				ACx_INT.VisibleSet[67] = false;
 			}
-			if ((ACx_INT.MonOPUSE & 32) == 32)
+			if ((ACx_INT.MonOPUSE & 32) == 32 && (ACx_INT.MonOPUSE & 16384) != 16384)
 			{
 				if ((ACx_INT.MonOPUSE & 64) == 64)
 				{
