@@ -18,10 +18,10 @@ namespace TORRILOR
             // setdata[21] picks the unit family for every range-dependent caption. 0 to 16 gives
             // msg091, 17 to 33 gives msg092, and anything else, including negatives, gives blanks
             // and "%". For example, 16 gives msg091, 17 gives msg092 and 34 gives blank.
-            short I = ACx_INT.setdata[21];
+            short inputRange = ACx_INT.setdata[21];
             // This range also governs Lbl_T085 and Lbl_T086, through the switch at the end. If the
             // bounds change here, change them there too.
-            if ((I >= 0 && I <= 16))
+            if ((inputRange >= 0 && inputRange <= 16))
             {
                 // In this branch each label is assigned and then copied straight into its table
                 // slot. The other two branches assign whole groups first and copy afterwards. The
@@ -485,7 +485,7 @@ namespace TORRILOR
             {
                 // The second unit family uses the same label list and table slots as the first
                 // branch, with msg092 captions and msg096 for Lbl_T089 and Lbl_T090.
-                if ((I >= 17 && I <= 33))
+                if ((inputRange >= 17 && inputRange <= 33))
                 {
                     Label1.Text = My.Resources.Resources.msg092;
                     Label23.Text = My.Resources.Resources.msg092;
@@ -1573,15 +1573,15 @@ namespace TORRILOR
                 case 1:
                 case 3:
                     {
-                        short j = ACx_INT.setdata[21];
-                        if ((j >= 0 && j <= 16))
+                        short range = ACx_INT.setdata[21];
+                        if ((range >= 0 && range <= 16))
                         {
                             Lbl_T085.Text = My.Resources.Resources.msg091;
                             Lbl_T086.Text = My.Resources.Resources.msg091;
                         }
                         else
                         {
-                            if ((j >= 17 && j <= 33))
+                            if ((range >= 17 && range <= 33))
                             {
                                 Lbl_T085.Text = My.Resources.Resources.msg092;
                                 Lbl_T086.Text = My.Resources.Resources.msg092;
