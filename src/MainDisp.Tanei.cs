@@ -1004,8 +1004,8 @@ namespace TORRILOR
                     ACx_INT.LoadResString3[81] = Lbl_T081.Text;
                     ACx_INT.LoadResString3[82] = Lbl_T082.Text;
                     ACx_INT.LoadResString3[83] = Lbl_T083.Text;
-                    // These blanks for Lbl_T085 and Lbl_T086, and the copies stored at 992 and
-                    // 993, are always overwritten by the setdata[84] switch further down. Whether
+                    // These blanks for Lbl_T085 and Lbl_T086, and the copies stored at slots 85
+                    // and 86, are always overwritten by the setdata[84] switch further down. Whether
                     // they end up blank or "%" depends on that switch, not on this branch.
                     Lbl_T085.Text = "";
                     Lbl_T086.Text = "";
