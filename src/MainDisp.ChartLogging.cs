@@ -66,13 +66,10 @@ namespace TORRILOR {
                         DotCount1 = efsEfvs_Temp;
 
                         for (Xa = efsEfvs_Temp; Xa <= efsEfve_Temp; Xa += IntCnt1) {
-                            {
-                                var withBlock = myGraphics;
-                                // Heights are measured up from the bottom of the picture box, so
-                                // the grid stays tied to the bottom edge whatever its height.
-                                withBlock.DrawLine(Pens.Silver, 0, PictureBox1.Size.Height - DotCount1,
-                                    700, PictureBox1.Size.Height - DotCount1);
-                            }
+                            // Heights are measured up from the bottom of the picture box, so
+                            // the grid stays tied to the bottom edge whatever its height.
+                            myGraphics.DrawLine(Pens.Silver, 0, PictureBox1.Size.Height - DotCount1,
+                                700, PictureBox1.Size.Height - DotCount1);
                             DotCount1 += IntCnt1;
                         }
 
