@@ -56,16 +56,16 @@ namespace TORRILOR {
                         // up from the bottom. With Chart_Y = 3 the lines fall at 83 and 166. The
                         // top edge never gets a line because the loop stops at Chart_Y - 1
                         // divisions.
-                        int efsEfvs_Temp = checked((int)Math.Round(250d / Conversion.Val(ACx_INT.Chart_Y)));
-                        int efsEfve_Temp = checked((int)Math.Round(
+                        int firstLineHeight = checked((int)Math.Round(250d / Conversion.Val(ACx_INT.Chart_Y)));
+                        int lastLineHeight = checked((int)Math.Round(
                             Conversion.Int(250d / Conversion.Val(ACx_INT.Chart_Y) *
                             (Conversion.Val(ACx_INT.Chart_Y) - 1.0))));
                         IntCnt1 = checked((int)Math.Round(Conversion.Int(250d / Conversion.Val(ACx_INT.Chart_Y))));
                         // DotCount1 is reused here as the running line height. The value read from
                         // Chart_Y just above is overwritten.
-                        DotCount1 = efsEfvs_Temp;
+                        DotCount1 = firstLineHeight;
 
-                        for (Xa = efsEfvs_Temp; Xa <= efsEfve_Temp; Xa += IntCnt1) {
+                        for (Xa = firstLineHeight; Xa <= lastLineHeight; Xa += IntCnt1) {
                             // Heights are measured up from the bottom of the picture box, so
                             // the grid stays tied to the bottom edge whatever its height.
                             myGraphics.DrawLine(Pens.Silver, 0, PictureBox1.Size.Height - DotCount1,
