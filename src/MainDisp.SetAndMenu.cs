@@ -345,7 +345,7 @@ namespace TORRILOR
                     {
                         // These items open the selection dialog. The text for the item must be
                         // built and loaded before the dialog reads it.
-                        ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+                        ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
                         // setdata2 keeps a copy of the value from before editing, which is then
                         // compared with or restored from the dialog.
@@ -390,7 +390,7 @@ namespace TORRILOR
                 case 292:
                 case 305:
                     {
-                        ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+                        ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
                         ACx_INT.setdata2[ACx_INT.SetNo] = ACx_INT.setdata[ACx_INT.SetNo];
                         My.MyProject.Forms.SettingTime.Text_Time1.Text = "";
@@ -417,7 +417,7 @@ namespace TORRILOR
                 case 0:
                     {
                         ACx_INT.SetNo = (short)(ACx_INT.SetNo + 122);
-                        ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+                        ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
                         ACx_INT.setdata2[ACx_INT.SetNo] = ACx_INT.setdata[ACx_INT.SetNo];
                         My.MyProject.Forms.SettingDisp.ChangeData.Text = "";
@@ -451,7 +451,7 @@ namespace TORRILOR
                     {
                         // Items 2-11 map to indices 126-135. For example, item 2 becomes 126.
                         ACx_INT.SetNo = (short)(ACx_INT.SetNo + 124);
-                        ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+                        ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
                         ACx_INT.setdata2[ACx_INT.SetNo] = ACx_INT.setdata[ACx_INT.SetNo];
                         My.MyProject.Forms.SettingDisp.ChangeData.Text = "";
@@ -482,7 +482,7 @@ namespace TORRILOR
                     {
                         // Items 14-20 map to indices 319-325. For example, item 14 becomes 319.
                         ACx_INT.SetNo = (short)(ACx_INT.SetNo + 305);
-                        ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+                        ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
                         ACx_INT.setdata2[ACx_INT.SetNo] = ACx_INT.setdata[ACx_INT.SetNo];
                         My.MyProject.Forms.SettingDisp.ChangeData.Text = "";
@@ -509,7 +509,7 @@ namespace TORRILOR
                 // Item 101 uses the manual-setting dialog instead of the general one.
                 case 100:
                     {
-                        ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+                        ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
                         ACx_INT.setdata2[ACx_INT.SetNo] = ACx_INT.setdata[ACx_INT.SetNo];
                         My.MyProject.Forms.ManualSetting.ChangeData.Text = "";
@@ -533,7 +533,7 @@ namespace TORRILOR
 
                 default:
                     {
-                        ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+                        ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
                         ACx_INT.setdata2[ACx_INT.SetNo] = ACx_INT.setdata[ACx_INT.SetNo];
                         My.MyProject.Forms.SettingDisp.ChangeData.Text = "";
@@ -567,11 +567,11 @@ namespace TORRILOR
 
             // Loaded for every button before the switch, so the default branch can open the dialog
             // without loading again.
-            ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+            ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
             ACx_INT.setdata2[ACx_INT.SetNo] = ACx_INT.setdata[ACx_INT.SetNo];
             // The values here are actual indices, not index minus one as in Cmd_Set001_Click.
-            switch ((short)(ACx_INT.SetNo))
+            switch (ACx_INT.SetNo)
             {
                 case 124:
                 case 137:
@@ -591,7 +591,7 @@ namespace TORRILOR
                 case 74:
                 case 75:
                     {
-                        ACx_INT.init_setdata(ACx_INT.MakeTextdata((short)(ACx_INT.SetNo)));
+                        ACx_INT.init_setdata(ACx_INT.MakeTextdata(ACx_INT.SetNo));
 
                         ACx_INT.setdata2[ACx_INT.SetNo] = ACx_INT.setdata[ACx_INT.SetNo];
                         My.MyProject.Forms.SettingTime.Text_Time1.Text = "";
