@@ -641,8 +641,8 @@ namespace TORRILOR
         /// </summary>
         private void SelectedIndexChanged(object sender, EventArgs e)
         {
-            string Index = ((TabControl)sender).Name;
-            if (StringType.StrCmp(Index, "TabControl4", false) == 0)
+            string tabName = ((TabControl)sender).Name;
+            if (StringType.StrCmp(tabName, "TabControl4", false) == 0)
             {
                 // While setdata[88] is 0, any tab change is sent straight back to the first tab.
                 // Changing the selection inside this handler raises the event again, but that
