@@ -680,8 +680,7 @@ namespace TORRILOR
                             // cases 0 and 1.
                             w2 = (short)Interaction.MsgBox(My.Resources.Resources.msg050, MsgBoxStyle.Question | MsgBoxStyle.YesNo);
                             // Any other result falls through both cases, and the save continues.
-                            short Switch = (short)(w2 - 6);
-                            switch (Switch)
+                            switch ((short)(w2 - 6))
                             {
                                 case 0: // Yes
                                     {
