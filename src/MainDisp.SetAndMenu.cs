@@ -20,12 +20,12 @@ namespace TORRILOR
             short i, iadr;
             string rsp, s;
             short sidx;
-            short J = 0;
+            short block = 0;
             do
             {
                 // The block number is copied to sidx here, but sidx is later reused as a character
                 // position into the response, so the block must already be chosen by the switch.
-                sidx = J;
+                sidx = block;
                 switch (sidx)
                 {
                     case 0:
@@ -64,7 +64,7 @@ namespace TORRILOR
                             }
                         }
 
-                    // Reached only for J == 4, since the loop stops after J reaches 4.
+                    // Reached only for block == 4, since the loop stops after block reaches 4.
                     default:
                         {
                             slit = 351;
@@ -187,9 +187,9 @@ namespace TORRILOR
                     i = (short)unchecked(i + 1);
                 }
 
-                J = (short)unchecked(J + 1);
+                block = (short)unchecked(block + 1);
             }
-            while (J <= 4);
+            while (block <= 4);
 
             // After all blocks are read, index 108 is written with "0001" using function "06". On
             // the framed protocols, success is "06" and the error reply is "86".
