@@ -144,7 +144,7 @@ namespace TORRILOR
 				strCmdNo = Strings.Mid(ACx_INT.CommandNo[index], 5, 4);
 			}
 			ACx_INT.ACxCom.EventsCheck = true;
-			comm = Conversions.ToString(ACx_INT.Sendcomm(Conversions.ToString(32), Conversions.ToString(32), "03", strCmdNo, "", 3));
+			comm = ACx_INT.Sendcomm("32", "32", "03", strCmdNo, "", 3);
 			ACx_INT.Commstopflg = false;
 			if (Operators.CompareString(ACx_INT.Protocol, "0", false) == 0)
 			{
