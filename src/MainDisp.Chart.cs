@@ -458,7 +458,7 @@ namespace TORRILOR
 
 			ACx_INT.Fullscal = ACx_INT.MAXscal - ACx_INT.MINscal;
 
-			ACx_INT.Scaldot_Y = (float) ((ACx_INT.MAXscal - ACx_INT.MINscal) / PictureBox1.Height);
+			ACx_INT.Scaldot_Y = (ACx_INT.MAXscal - ACx_INT.MINscal) / PictureBox1.Height;
 
 			//Y軸ラベル
 			Label8.Text = "" + ACx_INT.MAXscal;
@@ -467,15 +467,15 @@ namespace TORRILOR
 
 			ACx_INT.Scaldot_X = (float) (700.0 / PictureBox1.MaximumSize.Width);
 
-			short CNSTEPY = (short) Math.Round((double) (250 / Conversion.Val(ACx_INT.Chart_Y)));
-			short SHIFT14 = (short) Math.Round((double) (Conversion.Int((double) (250 / (double) Conversion.Val(ACx_INT.Chart_Y)) * (Conversion.Val(ACx_INT.Chart_Y) - 1))));
+			short CNSTEPY = (short) Math.Round(250 / Conversion.Val(ACx_INT.Chart_Y));
+			short SHIFT14 = (short) Math.Round(Conversion.Int(250 / Conversion.Val(ACx_INT.Chart_Y) * (Conversion.Val(ACx_INT.Chart_Y) - 1)));
 
 			short MSTEPY;
 			short LIMIT;
 			short y;
 			short X;
 
-			MSTEPY = (short) Math.Round(Conversion.Int((double) (250 / (double) Conversion.Val(ACx_INT.Chart_Y))));
+			MSTEPY = (short) Math.Round(Conversion.Int(250 / Conversion.Val(ACx_INT.Chart_Y)));
 			LIMIT = SHIFT14;
 			for (y = CNSTEPY; MSTEPY >= 0 ? y <= LIMIT : y >= LIMIT; y += MSTEPY)
 			{
