@@ -467,17 +467,15 @@ namespace TORRILOR
 
 			ACx_INT.Scaldot_X = (float) (700.0 / PictureBox1.MaximumSize.Width);
 
-			short CNSTEPY = (short) Math.Round(250 / Conversion.Val(ACx_INT.Chart_Y));
-			short SHIFT14 = (short) Math.Round(Conversion.Int(250 / Conversion.Val(ACx_INT.Chart_Y) * (Conversion.Val(ACx_INT.Chart_Y) - 1)));
+			short firstY = (short) Math.Round(250 / Conversion.Val(ACx_INT.Chart_Y));
+			short lastY = (short) Math.Round(Conversion.Int(250 / Conversion.Val(ACx_INT.Chart_Y) * (Conversion.Val(ACx_INT.Chart_Y) - 1)));
 
-			short MSTEPY;
-			short LIMIT;
+			short stepY;
 			short y;
 			short X;
 
-			MSTEPY = (short) Math.Round(Conversion.Int(250 / Conversion.Val(ACx_INT.Chart_Y)));
-			LIMIT = SHIFT14;
-			for (y = CNSTEPY; MSTEPY >= 0 ? y <= LIMIT : y >= LIMIT; y += MSTEPY)
+			stepY = (short) Math.Round(Conversion.Int(250 / Conversion.Val(ACx_INT.Chart_Y)));
+			for (y = firstY; stepY >= 0 ? y <= lastY : y >= lastY; y += stepY)
 			{
 				graphics.DrawLine(System.Drawing.Pens.Silver, 0, PictureBox1.Size.Height - y, 700, PictureBox1.Size.Height - y);
 			}
