@@ -116,7 +116,7 @@ namespace TORRILOR {
         // Event handler
         private void PictureBox1_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
             Graphics G = PictureBox1.CreateGraphics();
-            int ytick;
+            int i;
             SolidBrush Bru1 = new SolidBrush(Cmd_Color1.BackColor);
             SolidBrush Bru2, Bru3, Bru4;
             Pen Pn1 = new Pen(Cmd_Color1.BackColor);
@@ -131,28 +131,28 @@ namespace TORRILOR {
 
             //Scale grid drawn
             //Horizontal line drawn for Y axis
-            ytick = checked((int)Math.Round(Conversion.Val(ACx_INT.Chart_Y)));
+            i = checked((int)Math.Round(Conversion.Val(ACx_INT.Chart_Y)));
             int Start_Dot = checked((int)Math.Round(250d / Conversion.Val(ACx_INT.Chart_Y)));
             int End_Dot = checked((int)Math.Round(Conversion.Int(250d / Conversion.Val(ACx_INT.Chart_Y) * (Conversion.Val(ACx_INT.Chart_Y) - 1d))));
             int Draw_Spk_dot, intNext;
             Draw_Spk_dot = checked((int)Math.Round(Conversion.Int(250d / Conversion.Val(ACx_INT.Chart_Y))));
             intNext = End_Dot;
-            ytick = Start_Dot;
-            while (Draw_Spk_dot >= 0 ? ytick <= intNext : ytick >= intNext) {
-                e.Graphics.DrawLine(Pens.Silver, 0, checked(PictureBox1.Size.Height - ytick), 700, checked(PictureBox1.Size.Height - ytick));
-                ytick = checked(ytick + Draw_Spk_dot);
+            i = Start_Dot;
+            while (Draw_Spk_dot >= 0 ? i <= intNext : i >= intNext) {
+                e.Graphics.DrawLine(Pens.Silver, 0, checked(PictureBox1.Size.Height - i), 700, checked(PictureBox1.Size.Height - i));
+                i = checked(i + Draw_Spk_dot);
             }
 
             //Vertical line drawn for X axis
-            ytick = 1;
+            i = 1;
             do {
                 checked {
-                    e.Graphics.DrawLine(Pens.Silver, ytick * 70, 0, ytick * 70, 250);
+                    e.Graphics.DrawLine(Pens.Silver, i * 70, 0, i * 70, 250);
                 }
 
-                ytick = checked(ytick + 1);
+                i = checked(i + 1);
             }
-            while (ytick <= 9);
+            while (i <= 9);
 
             //If communication succeeds and chart start,graf on trend
             if (ACx_INT.onlineflg) {
@@ -181,10 +181,10 @@ namespace TORRILOR {
                             ACx_INT.PVX2[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                             ACx_INT.PVY2[ACx_INT.Dotcount] = ACx_INT.Ydot1;
                             int loopTo = ACx_INT.Dotcount;
-                            for (ytick = 0; ytick <= loopTo; ytick++) { //Coordinate setting of point up to now
-                                if (ytick != 0) { //Do not delete
-                                    if (!ACx_INT.Dotcount_flg1[ytick]) checked {
-                                        e.Graphics.DrawLine(Pn1, ACx_INT.PVX1[ytick - 1], ACx_INT.PVY1[ytick - 1], ACx_INT.PVX2[ytick], ACx_INT.PVY2[ytick]);
+                            for (i = 0; i <= loopTo; i++) { //Coordinate setting of point up to now
+                                if (i != 0) { //Do not delete
+                                    if (!ACx_INT.Dotcount_flg1[i]) checked {
+                                        e.Graphics.DrawLine(Pn1, ACx_INT.PVX1[i - 1], ACx_INT.PVY1[i - 1], ACx_INT.PVX2[i], ACx_INT.PVY2[i]);
                                     }
                                 }
                             }
@@ -222,10 +222,10 @@ namespace TORRILOR {
                             ACx_INT.SVX2[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                             ACx_INT.SVY2[ACx_INT.Dotcount] = ACx_INT.Ydot2;
                             int loopTo1 = ACx_INT.Dotcount;
-                            for (ytick = 0; ytick <= loopTo1; ytick++) { //Coordinates settig of point up to now
-                                if (ytick != 0) { //Do not delete
-                                    if (!ACx_INT.Dotcount_flg2[ytick]) checked {
-                                        e.Graphics.DrawLine(Pn2, ACx_INT.SVX1[ytick - 1], ACx_INT.SVY1[ytick - 1], ACx_INT.SVX2[ytick], ACx_INT.SVY2[ytick]);
+                            for (i = 0; i <= loopTo1; i++) { //Coordinates settig of point up to now
+                                if (i != 0) { //Do not delete
+                                    if (!ACx_INT.Dotcount_flg2[i]) checked {
+                                        e.Graphics.DrawLine(Pn2, ACx_INT.SVX1[i - 1], ACx_INT.SVY1[i - 1], ACx_INT.SVX2[i], ACx_INT.SVY2[i]);
                                     }
                                 }
                             }
@@ -263,10 +263,10 @@ namespace TORRILOR {
                             ACx_INT.MVX2[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                             ACx_INT.MVY2[ACx_INT.Dotcount] = ACx_INT.Ydot3;
                             int loopTo2 = ACx_INT.Dotcount;
-                            for (ytick = 0; ytick <= loopTo2; ytick++) { //Coordinates setting of point up to now
-                                if (ytick != 0) { //Do not delete
-                                    if (!ACx_INT.Dotcount_flg3[ytick]) checked {
-                                        e.Graphics.DrawLine(Pn3, ACx_INT.MVX1[ytick - 1], ACx_INT.MVY1[ytick - 1], ACx_INT.MVX2[ytick], ACx_INT.MVY2[ytick]);
+                            for (i = 0; i <= loopTo2; i++) { //Coordinates setting of point up to now
+                                if (i != 0) { //Do not delete
+                                    if (!ACx_INT.Dotcount_flg3[i]) checked {
+                                        e.Graphics.DrawLine(Pn3, ACx_INT.MVX1[i - 1], ACx_INT.MVY1[i - 1], ACx_INT.MVX2[i], ACx_INT.MVY2[i]);
                                     }
                                 }
                             }
@@ -306,10 +306,10 @@ namespace TORRILOR {
                                 ACx_INT.MVX4[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                                 ACx_INT.MVY4[ACx_INT.Dotcount] = ACx_INT.Ydot4;
                                 int loopTo3 = ACx_INT.Dotcount;
-                                for (ytick = 0; ytick <= loopTo3; ytick++) { //Coordinates setting of point up to now
-                                    if (ytick != 0) { //Do not delete
-                                        if (!ACx_INT.Dotcount_flg4[ytick]) checked {
-                                            e.Graphics.DrawLine(Pn4, ACx_INT.MVX3[ytick - 1], ACx_INT.MVY3[ytick - 1], ACx_INT.MVX4[ytick], ACx_INT.MVY4[ytick]);
+                                for (i = 0; i <= loopTo3; i++) { //Coordinates setting of point up to now
+                                    if (i != 0) { //Do not delete
+                                        if (!ACx_INT.Dotcount_flg4[i]) checked {
+                                            e.Graphics.DrawLine(Pn4, ACx_INT.MVX3[i - 1], ACx_INT.MVY3[i - 1], ACx_INT.MVX4[i], ACx_INT.MVY4[i]);
                                         }
                                     }
                                 }
@@ -333,29 +333,29 @@ namespace TORRILOR {
                 //Chart stopped
                 else {
                     int loopTo4 = checked(ACx_INT.Dotcount - 1);
-                    for (ytick = 0; ytick <= loopTo4; ytick++) { //Loop from memory
-                        if (ytick != 0) { //Do not delete
+                    for (i = 0; i <= loopTo4; i++) { //Loop from memory
+                        if (i != 0) { //Do not delete
                             if (CheckBox1.Checked && !ACx_INT.restartflg1) { //Window status of chart1
-                                if (!ACx_INT.Dotcount_flg1[ytick]) checked {
-                                    e.Graphics.DrawLine(Pn1, ACx_INT.PVX1[ytick - 1], ACx_INT.PVY1[ytick - 1], ACx_INT.PVX2[ytick], ACx_INT.PVY2[ytick]);
+                                if (!ACx_INT.Dotcount_flg1[i]) checked {
+                                    e.Graphics.DrawLine(Pn1, ACx_INT.PVX1[i - 1], ACx_INT.PVY1[i - 1], ACx_INT.PVX2[i], ACx_INT.PVY2[i]);
                                 }
                             }
 
                             if (CheckBox2.Checked && !ACx_INT.restartflg2) { //Window status of chart2
-                                if (!ACx_INT.Dotcount_flg2[ytick]) checked {
-                                    e.Graphics.DrawLine(Pn2, ACx_INT.SVX1[ytick - 1], ACx_INT.SVY1[ytick - 1], ACx_INT.SVX2[ytick], ACx_INT.SVY2[ytick]);
+                                if (!ACx_INT.Dotcount_flg2[i]) checked {
+                                    e.Graphics.DrawLine(Pn2, ACx_INT.SVX1[i - 1], ACx_INT.SVY1[i - 1], ACx_INT.SVX2[i], ACx_INT.SVY2[i]);
                                 }
                             }
 
                             if (CheckBox3.Checked && !ACx_INT.restartflg3) { //Window status of chart3
-                                if (!ACx_INT.Dotcount_flg3[ytick]) checked {
-                                    e.Graphics.DrawLine(Pn3, ACx_INT.MVX1[ytick - 1], ACx_INT.MVY1[ytick - 1], ACx_INT.MVX2[ytick], ACx_INT.MVY2[ytick]);
+                                if (!ACx_INT.Dotcount_flg3[i]) checked {
+                                    e.Graphics.DrawLine(Pn3, ACx_INT.MVX1[i - 1], ACx_INT.MVY1[i - 1], ACx_INT.MVX2[i], ACx_INT.MVY2[i]);
                                 }
                             }
 
                             if (CheckBox4.Checked && !ACx_INT.restartflg4) { //Window status of chart4
-                                if (!ACx_INT.Dotcount_flg4[ytick]) checked {
-                                    e.Graphics.DrawLine(Pn4, ACx_INT.MVX3[ytick - 1], ACx_INT.MVY3[ytick - 1], ACx_INT.MVX4[ytick], ACx_INT.MVY4[ytick]);
+                                if (!ACx_INT.Dotcount_flg4[i]) checked {
+                                    e.Graphics.DrawLine(Pn4, ACx_INT.MVX3[i - 1], ACx_INT.MVY3[i - 1], ACx_INT.MVX4[i], ACx_INT.MVY4[i]);
                                 }
                             }
                         }
@@ -365,29 +365,29 @@ namespace TORRILOR {
             //Communication off
             else {
                 int loopTo5 = checked(ACx_INT.Dotcount - 1);
-                for (ytick = 0; ytick <= loopTo5; ytick++) { //Read value from memory
-                    if (ytick != 0) { //Do not dekete
+                for (i = 0; i <= loopTo5; i++) { //Read value from memory
+                    if (i != 0) { //Do not dekete
                         if (CheckBox1.Checked && !ACx_INT.restartflg1) { //Chart1 window status
-                            if (!ACx_INT.Dotcount_flg1[ytick]) checked {
-                                e.Graphics.DrawLine(Pn1, ACx_INT.PVX1[ytick - 1], ACx_INT.PVY1[ytick - 1], ACx_INT.PVX2[ytick], ACx_INT.PVY2[ytick]);
+                            if (!ACx_INT.Dotcount_flg1[i]) checked {
+                                e.Graphics.DrawLine(Pn1, ACx_INT.PVX1[i - 1], ACx_INT.PVY1[i - 1], ACx_INT.PVX2[i], ACx_INT.PVY2[i]);
                             }
                         }
 
                         if (CheckBox2.Checked && !ACx_INT.restartflg2) { //Chart2 window status
-                            if (!ACx_INT.Dotcount_flg2[ytick]) checked {
-                                e.Graphics.DrawLine(Pn2, ACx_INT.SVX1[ytick - 1], ACx_INT.SVY1[ytick - 1], ACx_INT.SVX2[ytick], ACx_INT.SVY2[ytick]);
+                            if (!ACx_INT.Dotcount_flg2[i]) checked {
+                                e.Graphics.DrawLine(Pn2, ACx_INT.SVX1[i - 1], ACx_INT.SVY1[i - 1], ACx_INT.SVX2[i], ACx_INT.SVY2[i]);
                             }
                         }
 
                         if (CheckBox3.Checked && !ACx_INT.restartflg3) {  //Chart3 window status
-                            if (!ACx_INT.Dotcount_flg3[ytick]) checked {
-                                e.Graphics.DrawLine(Pn3, ACx_INT.MVX1[ytick - 1], ACx_INT.MVY1[ytick - 1], ACx_INT.MVX2[ytick], ACx_INT.MVY2[ytick]);
+                            if (!ACx_INT.Dotcount_flg3[i]) checked {
+                                e.Graphics.DrawLine(Pn3, ACx_INT.MVX1[i - 1], ACx_INT.MVY1[i - 1], ACx_INT.MVX2[i], ACx_INT.MVY2[i]);
                             }
                         }
 
                         if (CheckBox4.Checked && !ACx_INT.restartflg4) {  //Chart4 window status
-                            if (!ACx_INT.Dotcount_flg4[ytick]) checked {
-                                e.Graphics.DrawLine(Pn4, ACx_INT.MVX3[ytick - 1], ACx_INT.MVY3[ytick - 1], ACx_INT.MVX4[ytick], ACx_INT.MVY4[ytick]);
+                            if (!ACx_INT.Dotcount_flg4[i]) checked {
+                                e.Graphics.DrawLine(Pn4, ACx_INT.MVX3[i - 1], ACx_INT.MVY3[i - 1], ACx_INT.MVX4[i], ACx_INT.MVY4[i]);
                             }
                         }
                     }
