@@ -134,11 +134,10 @@ namespace TORRILOR {
             i = checked((int)Math.Round(Conversion.Val(ACx_INT.Chart_Y)));
             int Start_Dot = checked((int)Math.Round(250d / Conversion.Val(ACx_INT.Chart_Y)));
             int End_Dot = checked((int)Math.Round(Conversion.Int(250d / Conversion.Val(ACx_INT.Chart_Y) * (Conversion.Val(ACx_INT.Chart_Y) - 1d))));
-            int Draw_Spk_dot, intNext;
+            int Draw_Spk_dot;
             Draw_Spk_dot = checked((int)Math.Round(Conversion.Int(250d / Conversion.Val(ACx_INT.Chart_Y))));
-            intNext = End_Dot;
             i = Start_Dot;
-            while (Draw_Spk_dot >= 0 ? i <= intNext : i >= intNext) {
+            while (Draw_Spk_dot >= 0 ? i <= End_Dot : i >= End_Dot) {
                 e.Graphics.DrawLine(Pens.Silver, 0, checked(PictureBox1.Size.Height - i), 700, checked(PictureBox1.Size.Height - i));
                 i = checked(i + Draw_Spk_dot);
             }
@@ -180,8 +179,7 @@ namespace TORRILOR {
                             ACx_INT.Xcount_X = ACx_INT.Xcount * ACx_INT.Scaldot_X;
                             ACx_INT.PVX2[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                             ACx_INT.PVY2[ACx_INT.Dotcount] = ACx_INT.Ydot1;
-                            int loopTo = ACx_INT.Dotcount;
-                            for (i = 0; i <= loopTo; i++) { //Coordinate setting of point up to now
+                            for (i = 0; i <= ACx_INT.Dotcount; i++) { //Coordinate setting of point up to now
                                 if (i != 0) { //Do not delete
                                     if (!ACx_INT.Dotcount_flg1[i]) checked {
                                         e.Graphics.DrawLine(Pn1, ACx_INT.PVX1[i - 1], ACx_INT.PVY1[i - 1], ACx_INT.PVX2[i], ACx_INT.PVY2[i]);
@@ -221,8 +219,7 @@ namespace TORRILOR {
                             ACx_INT.Xcount_X = ACx_INT.Xcount * ACx_INT.Scaldot_X;
                             ACx_INT.SVX2[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                             ACx_INT.SVY2[ACx_INT.Dotcount] = ACx_INT.Ydot2;
-                            int loopTo1 = ACx_INT.Dotcount;
-                            for (i = 0; i <= loopTo1; i++) { //Coordinates settig of point up to now
+                            for (i = 0; i <= ACx_INT.Dotcount; i++) { //Coordinates settig of point up to now
                                 if (i != 0) { //Do not delete
                                     if (!ACx_INT.Dotcount_flg2[i]) checked {
                                         e.Graphics.DrawLine(Pn2, ACx_INT.SVX1[i - 1], ACx_INT.SVY1[i - 1], ACx_INT.SVX2[i], ACx_INT.SVY2[i]);
@@ -262,8 +259,7 @@ namespace TORRILOR {
                             ACx_INT.Xcount_X = ACx_INT.Xcount * ACx_INT.Scaldot_X;
                             ACx_INT.MVX2[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                             ACx_INT.MVY2[ACx_INT.Dotcount] = ACx_INT.Ydot3;
-                            int loopTo2 = ACx_INT.Dotcount;
-                            for (i = 0; i <= loopTo2; i++) { //Coordinates setting of point up to now
+                            for (i = 0; i <= ACx_INT.Dotcount; i++) { //Coordinates setting of point up to now
                                 if (i != 0) { //Do not delete
                                     if (!ACx_INT.Dotcount_flg3[i]) checked {
                                         e.Graphics.DrawLine(Pn3, ACx_INT.MVX1[i - 1], ACx_INT.MVY1[i - 1], ACx_INT.MVX2[i], ACx_INT.MVY2[i]);
@@ -305,8 +301,7 @@ namespace TORRILOR {
                                 ACx_INT.Xcount_X = ACx_INT.Xcount * ACx_INT.Scaldot_X;
                                 ACx_INT.MVX4[ACx_INT.Dotcount] = ACx_INT.Xcount_X;
                                 ACx_INT.MVY4[ACx_INT.Dotcount] = ACx_INT.Ydot4;
-                                int loopTo3 = ACx_INT.Dotcount;
-                                for (i = 0; i <= loopTo3; i++) { //Coordinates setting of point up to now
+                                for (i = 0; i <= ACx_INT.Dotcount; i++) { //Coordinates setting of point up to now
                                     if (i != 0) { //Do not delete
                                         if (!ACx_INT.Dotcount_flg4[i]) checked {
                                             e.Graphics.DrawLine(Pn4, ACx_INT.MVX3[i - 1], ACx_INT.MVY3[i - 1], ACx_INT.MVX4[i], ACx_INT.MVY4[i]);
@@ -332,8 +327,7 @@ namespace TORRILOR {
                 }
                 //Chart stopped
                 else {
-                    int loopTo4 = checked(ACx_INT.Dotcount - 1);
-                    for (i = 0; i <= loopTo4; i++) { //Loop from memory
+                    for (i = 0; i <= checked(ACx_INT.Dotcount - 1); i++) { //Loop from memory
                         if (i != 0) { //Do not delete
                             if (CheckBox1.Checked && !ACx_INT.restartflg1) { //Window status of chart1
                                 if (!ACx_INT.Dotcount_flg1[i]) checked {
@@ -364,8 +358,7 @@ namespace TORRILOR {
             }
             //Communication off
             else {
-                int loopTo5 = checked(ACx_INT.Dotcount - 1);
-                for (i = 0; i <= loopTo5; i++) { //Read value from memory
+                for (i = 0; i <= checked(ACx_INT.Dotcount - 1); i++) { //Read value from memory
                     if (i != 0) { //Do not dekete
                         if (CheckBox1.Checked && !ACx_INT.restartflg1) { //Chart1 window status
                             if (!ACx_INT.Dotcount_flg1[i]) checked {
