@@ -17,8 +17,7 @@ namespace TORRILOR
             // When setdata[21] is above 33, item 24 replaces item 13. Lbl_T013 is hidden, and no
             // unit label is switched for item 24. At 33 or below, item 24 is hidden and item 13
             // needs setdata[319], [321] and [322] all non-zero.
-            bool condition = ACx_INT.setdata[21] > 33;
-            if (condition)
+            if (ACx_INT.setdata[21] > 33)
             {
                 Cmd_Set013.Visible = false;
                 Cmd_Set024.Visible = true;
@@ -30,8 +29,7 @@ namespace TORRILOR
             }
             else
             {
-                condition = 0 != ACx_INT.setdata[319] && 0 != ACx_INT.setdata[321] && 0 != ACx_INT.setdata[322];
-                if (condition)
+                if (0 != ACx_INT.setdata[319] && 0 != ACx_INT.setdata[321] && 0 != ACx_INT.setdata[322])
                 {
                     Cmd_Set013.Visible = true;
                     Lbl_013.Visible = true;
@@ -51,8 +49,7 @@ namespace TORRILOR
             }
             // Item 27 is hidden if bit 16384 of MonOPUSE is set, or bit 16 of MonSETTYPE is set,
             // or setdata[319] is zero. It is shown only when none of these holds.
-            condition = 0 != (ACx_INT.MonOPUSE & 16384L);
-            if (condition)
+            if (0 != (ACx_INT.MonOPUSE & 16384L))
             {
                 Cmd_Set027.Visible = false;
                 Lbl_027.Visible = false;
@@ -61,8 +58,7 @@ namespace TORRILOR
             }
             else
             {
-                condition = 0 != (ACx_INT.MonSETTYPE & 16L);
-                if (condition)
+                if (0 != (ACx_INT.MonSETTYPE & 16L))
                 {
                     Cmd_Set027.Visible = false;
                     Lbl_027.Visible = false;
@@ -71,8 +67,7 @@ namespace TORRILOR
                 }
                 else
                 {
-                    condition = 0 == ACx_INT.setdata[319];
-                    if (condition)
+                    if (0 == ACx_INT.setdata[319])
                     {
                         Cmd_Set027.Visible = false;
                         Lbl_027.Visible = false;
@@ -91,9 +86,7 @@ namespace TORRILOR
             // When setdata[319] is zero, items 12 and 16 to 20 are hidden and item 31 takes their
             // place. Otherwise setdata[321] and setdata[322] choose among three layouts. Lbl_T012
             // and Lbl_T019 are never touched here, so they keep whatever state they had before.
-            condition = 0 == ACx_INT.setdata[319];
-            bool condition2, condition3;
-            if (condition)
+            if (0 == ACx_INT.setdata[319])
             {
                 Cmd_Set012.Visible = false;
                 Cmd_Set016.Visible = false;
@@ -128,17 +121,14 @@ namespace TORRILOR
                 // setdata[321] and setdata[322]. Both non-zero shows 18 and hides 19, with text
                 // msg193. If setdata[321] is zero, 19 is shown and 18 hidden, with text msg194. If
                 // only setdata[321] is non-zero, 12, 18 and 19 are all hidden.
-                condition = 0 != ACx_INT.setdata[321] && 0 != ACx_INT.setdata[322];
-                if (condition)
+                if (0 != ACx_INT.setdata[321] && 0 != ACx_INT.setdata[322])
                 {
                     // With setdata[321] and setdata[322] both non-zero, item 12 is hidden only
                     // when bit 4096 of MonSTATUS2 is set and bit 8192 is clear. Every other
                     // combination shows it.
-                    condition2 = 0 != (ACx_INT.MonSTATUS2 & 4096L);
-                    if (condition2)
+                    if (0 != (ACx_INT.MonSTATUS2 & 4096L))
                     {
-                        condition3 = 0 != (ACx_INT.MonSTATUS2 & 8192L);
-                        if (condition3)
+                        if (0 != (ACx_INT.MonSTATUS2 & 8192L))
                         {
                             Cmd_Set012.Visible = true;
                             Lbl_012.Visible = true;
@@ -187,16 +177,13 @@ namespace TORRILOR
                 }
                 else
                 {
-                    bool condition4 = 0 == ACx_INT.setdata[321] && 0 != ACx_INT.setdata[322];
-                    if (condition4)
+                    if (0 == ACx_INT.setdata[321] && 0 != ACx_INT.setdata[322])
                     {
                         // As in the branch above, item 12 is hidden only when bit 4096 of
                         // MonSTATUS2 is set and bit 8192 is clear.
-                        bool condition5 = 0 != (ACx_INT.MonSTATUS2 & 4096L);
-                        if (condition5)
+                        if (0 != (ACx_INT.MonSTATUS2 & 4096L))
                         {
-                            condition = 0 != (ACx_INT.MonSTATUS2 & 8192L);
-                            if (condition)
+                            if (0 != (ACx_INT.MonSTATUS2 & 8192L))
                             {
                                 Cmd_Set012.Visible = true;
                                 Lbl_012.Visible = true;
@@ -243,16 +230,13 @@ namespace TORRILOR
                     }
                     else
                     {
-                        bool condition4b = 0 == ACx_INT.setdata[321] && 0 == ACx_INT.setdata[322];
-                        if (condition4b)
+                        if (0 == ACx_INT.setdata[321] && 0 == ACx_INT.setdata[322])
                         {
                             // As in the branches above, item 12 is hidden only when bit 4096 is
                             // set and bit 8192 is clear.
-                            bool condition5 = 0 != (ACx_INT.MonSTATUS2 & 4096L);
-                            if (condition5)
+                            if (0 != (ACx_INT.MonSTATUS2 & 4096L))
                             {
-                                condition = 0 != (ACx_INT.MonSTATUS2 & 8192L);
-                                if (condition)
+                                if (0 != (ACx_INT.MonSTATUS2 & 8192L))
                                 {
                                     Cmd_Set012.Visible = true;
                                     Lbl_012.Visible = true;
@@ -299,8 +283,7 @@ namespace TORRILOR
                         }
                         else
                         {
-                            bool condition6 = 0 != ACx_INT.setdata[321] && 0 == ACx_INT.setdata[322];
-                            if (condition6)
+                            if (0 != ACx_INT.setdata[321] && 0 == ACx_INT.setdata[322])
                             {
                                 // Cmd_Set012's caption and LoadResString1[12] are not updated in
                                 // this case. They keep the text from the last branch that set
@@ -340,11 +323,9 @@ namespace TORRILOR
             // of them are hidden. When it is set, the layout depends on setdata[319] and
             // setdata[320]. Item 28 also needs bit 64 of MonSETTYPE clear. Lbl_T032 is never
             // changed here.
-            condition = 0 != (ACx_INT.MonOPUSE & 256L);
-            if (condition)
+            if (0 != (ACx_INT.MonOPUSE & 256L))
             {
-                condition2 = 0 == ACx_INT.setdata[319];
-                if (condition2)
+                if (0 == ACx_INT.setdata[319])
                 {
                     Cmd_Set015.Visible = false;
                     Cmd_Set028.Visible = false;
@@ -379,8 +360,7 @@ namespace TORRILOR
                     // If setdata[319] is non-zero and setdata[320] is zero, only items 15, 35 and
                     // 36 are shown. When setdata[320] is non-zero, item 36 is swapped out for 28
                     // and 32 to 34.
-                    condition3 = 0 == ACx_INT.setdata[320];
-                    if (condition3)
+                    if (0 == ACx_INT.setdata[320])
                     {
                         Cmd_Set015.Visible = true;
                         Cmd_Set028.Visible = false;
@@ -414,8 +394,7 @@ namespace TORRILOR
                     {
                         Cmd_Set015.Visible = true;
                         ACx_INT.VisibleSet[15] = true;
-                        condition2 = 0 != (ACx_INT.MonSETTYPE & 64L);
-                        if (condition2)
+                        if (0 != (ACx_INT.MonSETTYPE & 64L))
                         {
                             Cmd_Set028.Visible = false;
                             ACx_INT.VisibleSet[28] = false;
@@ -486,8 +465,7 @@ namespace TORRILOR
             // Items 38 to 43 need bit 1 of MonOPUSE. Item 38 also needs one of setdata[40] to
             // setdata[43] to equal 7 or 14. Item 39 needs that as well as bit 256 of MonOPUSE.
             // Items 42 and 43 are hidden when bit 128 is set.
-            condition = 0 != (ACx_INT.MonOPUSE & 1L);
-            if (condition)
+            if (0 != (ACx_INT.MonOPUSE & 1L))
             {
                 Cmd_Set040.Visible = true;
                 Cmd_Set041.Visible = true;
@@ -497,15 +475,13 @@ namespace TORRILOR
                 Lbl_041.Visible = true;
                 // The non-short-circuit operator makes all eight comparisons run every time. The
                 // result is the same as with ||, because none of the operands has side effects.
-                condition = (ACx_INT.setdata[40] == 7) | (ACx_INT.setdata[41] == 7) | (ACx_INT.setdata[42] == 7) | (ACx_INT.setdata[43] == 7) | (ACx_INT.setdata[40] == 14) | (ACx_INT.setdata[41] == 14) | (ACx_INT.setdata[42] == 14) | (ACx_INT.setdata[43] == 14);
-                if (condition)
+                if ((ACx_INT.setdata[40] == 7) | (ACx_INT.setdata[41] == 7) | (ACx_INT.setdata[42] == 7) | (ACx_INT.setdata[43] == 7) | (ACx_INT.setdata[40] == 14) | (ACx_INT.setdata[41] == 14) | (ACx_INT.setdata[42] == 14) | (ACx_INT.setdata[43] == 14))
                 {
                     Cmd_Set038.Visible = true;
                     ACx_INT.VisibleSet[38] = true;
                     Lbl_038.Visible = true;
                     Lbl_T038.Visible = true;
-                    condition = 0 != (ACx_INT.MonOPUSE & 256L);
-                    if (condition)
+                    if (0 != (ACx_INT.MonOPUSE & 256L))
                     {
                         Cmd_Set039.Visible = true;
                         ACx_INT.VisibleSet[39] = true;
@@ -531,8 +507,7 @@ namespace TORRILOR
                     Lbl_T038.Visible = false;
                     Lbl_T039.Visible = false;
                 }
-                condition = 0 != (ACx_INT.MonOPUSE & 128L);
-                if (condition)
+                if (0 != (ACx_INT.MonOPUSE & 128L))
                 {
                     Cmd_Set042.Visible = false;
                     Cmd_Set043.Visible = false;
@@ -576,8 +551,7 @@ namespace TORRILOR
             }
             // Bit 2048 of MonOPUSE shows or hides items 80 to 83 together. Item 80 has no unit
             // label to switch.
-            condition = 0 != (ACx_INT.MonOPUSE & 2048L);
-            if (condition)
+            if (0 != (ACx_INT.MonOPUSE & 2048L))
             {
                 Cmd_Set080.Visible = true;
                 Cmd_Set081.Visible = true;
@@ -615,8 +589,7 @@ namespace TORRILOR
             }
             // Bit 512 of MonOPUSE shows or hides items 84 to 86 together. Item 84 has no unit
             // label to switch.
-            condition = 0 != (ACx_INT.MonOPUSE & 512L);
-            if (condition)
+            if (0 != (ACx_INT.MonOPUSE & 512L))
             {
                 Cmd_Set084.Visible = true;
                 Cmd_Set085.Visible = true;
@@ -646,8 +619,7 @@ namespace TORRILOR
             }
             // The caption uses msg491 only when setdata[76] is exactly 1. Zero and any other value
             // give msg490.
-            condition = 1 == ACx_INT.setdata[76];
-            if (condition)
+            if (1 == ACx_INT.setdata[76])
                 Cmd_Set099.Text = My.Resources.Resources.msg491;
             else
             {
