@@ -17,7 +17,7 @@ namespace TORRILOR
 		{
 			// Holds setdata[46]. It takes the value without a cast, so setdata's element type must
 			// fit in a short.
-			short tempvalue;
+			short mode;
 			
 			// No Use BIT ON
 			if ((ACx_INT.MonOPUSE & 0x4000) == 0x4000) {
@@ -202,12 +202,12 @@ namespace TORRILOR
 				Lbl_046.Visible = true;
 				
 				// Power Monitor Functionの（setdata[46]=0,13～19）の場合
-				tempvalue = ACx_INT.setdata[46];
+				mode = ACx_INT.setdata[46];
 				// The single & and | do not short-circuit, so every comparison is evaluated. That
 				// gives the same result here because the operands have no side effects. A mode of
 				// 0, or any mode from 13 to 19 inclusive, hides both dependent groups; 12 and 20
 				// fall through to the else branch.
-				if ((tempvalue >= 13 & tempvalue <= 19) | tempvalue == 0) {
+				if ((mode >= 13 & mode <= 19) | mode == 0) {
 					// Only key 46 stays visible in this branch; both dependent groups, including
 					// the PSet131 row, are hidden.
 					Cmd_Set055.Visible = false;
@@ -446,7 +446,7 @@ namespace TORRILOR
 					Lbl_PT299.Visible = true;
 					Lbl_PT312.Visible = true;
 					
-					// This reads setdata[46] again rather than tempvalue. Both hold the same
+					// This reads setdata[46] again rather than mode. Both hold the same
 					// value, because nothing between the two reads changes it. Only modes 4, 6 and
 					// 12 also show key 7 and the PSet131 row; any other value in this branch hides
 					// them.
