@@ -15,7 +15,7 @@ namespace TORRILOR
         /// </summary>
         public void EVT4Display()
         {
-            short ii;
+            short eventType;
 
             // Bit 3 of MonOPUSE gates the whole event-4 group: 1 << 3 is 8, so a MonOPUSE of 0x0C
             // (12) passes because 12 & 8 == 8, while 0x07 (7) fails because 7 & 8 == 0. Every
@@ -30,14 +30,14 @@ namespace TORRILOR
                 ACx_INT.VisibleSet[47] = true;
                 Lbl_047.Visible = true;
 
-                // The event type is read once into ii. setdata holds the value as a short, so no
-                // conversion is needed for the comparisons that follow.
-                ii = ACx_INT.setdata[47];
+                // The event type is read once into eventType. setdata holds the value as a short, so
+                // no conversion is needed for the comparisons that follow.
+                eventType = ACx_INT.setdata[47];
                 // Type 0 and types 13 through 19 use none of the dependent settings, so items 008,
                 // 058, 059 and 060 and all program entries stay hidden for them. Any other value,
                 // including one outside the listed range such as a negative number, takes the show
                 // branch.
-                if (!(ii == 0 || ii == 13 || ii == 14 || ii == 15 || ii == 16 || ii == 17 || ii == 18 || ii == 19))
+                if (!(eventType == 0 || eventType == 13 || eventType == 14 || eventType == 15 || eventType == 16 || eventType == 17 || eventType == 18 || eventType == 19))
                 {
                     // Items 008, 058, 059 and 060 are shown together, so these three lists must
                     // stay in step: the buttons, the VisibleSet entries and the labels. Lbl_T060
@@ -134,8 +134,8 @@ namespace TORRILOR
                     // for types 4, 6 and 12, which makes them a subset of the types that already
                     // show 008. The operator | evaluates all three comparisons, but each one is a
                     // plain read, so the result is the same as with ||. This test reads
-                    // setdata[47] again rather than ii. The two give the same result only while
-                    // nothing changes setdata between the two reads.
+                    // setdata[47] again rather than eventType. The two give the same result only
+                    // while nothing changes setdata between the two reads.
                     if (ACx_INT.setdata[47] == 4 | ACx_INT.setdata[47] == 6 | ACx_INT.setdata[47] == 12)
                     {
                         Cmd_Set009.Visible = true;
