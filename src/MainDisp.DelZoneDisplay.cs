@@ -668,8 +668,7 @@ namespace TORRILOR
 		public void Zone_Display()
 		{
 			short I;
-			bool TMP_40 = ACx_INT.setdata[88] == 0;
-			if (TMP_40)
+			if (ACx_INT.setdata[88] == 0)
 			{
 				for (I = 302; I <= 341; I++)
 					ACx_INT.VisibleSet[I] = false;
@@ -678,15 +677,13 @@ namespace TORRILOR
 			{
 				for (I = 302; I <= 341; I++)
 				{
-					short TMP_41 = I;
-					if (!((TMP_41 == 304 || TMP_41 == 312 || TMP_41 == 320 || TMP_41 == 328 || TMP_41 == 336)))
+					if (!(I == 304 || I == 312 || I == 320 || I == 328 || I == 336))
 					{
 						ACx_INT.VisibleSet[I] = true;
 					}
 				}
 			}
-            TMP_40 = ACx_INT.setdata[76] == 0;
-			if (TMP_40)
+			if (ACx_INT.setdata[76] == 0)
 			{
 				ACx_INT.LoadResString1[98] = TORRILOR.My.Resources.Resources.msg490;
 				for (I = 107; I <= 301; I++)
@@ -697,8 +694,7 @@ namespace TORRILOR
 				ACx_INT.LoadResString1[98] = TORRILOR.My.Resources.Resources.msg491;
 				for (I = 107; I <= 301; I++)
 				{
-					short TMP_42 = (short) (I - 107);
-					switch (TMP_42)
+					switch (I - 107)
 					{
 						case 0:
 						case 1:
