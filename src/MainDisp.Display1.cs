@@ -218,7 +218,7 @@ namespace TORRILOR
             ACx_INT.LoadResString2[105] = Lbl_106.Text;
             ACx_INT.LoadResString2[106] = Lbl_107.Text;
             ACx_INT.LoadResString2[342] = Lbl_359.Text;
-            short c = 0;
+            short smCount = 0;
             if ((ACx_INT.MonSTATUS2 & 4096) != 4096)
             {
                 if ((ACx_INT.MonOPUSE & 1) == 1)
@@ -226,16 +226,16 @@ namespace TORRILOR
                     if ((ACx_INT.MonOPUSE & 128) == 128)
                     {
                         if (ACx_INT.setdata[40] == 1)
-                            c += 1;
+                            smCount += 1;
                         if (ACx_INT.setdata[41] == 1)
-                            c += 1;
+                            smCount += 1;
                         {
-                            if (c == 1)
+                            if (smCount == 1)
                             {
                                 SM1Display();
                                 Del1Display();
                             }
-                            else if (c == 2)
+                            else if (smCount == 2)
                             {
                                 SM1Display();
                                 SM2Display();
@@ -250,14 +250,14 @@ namespace TORRILOR
                     else
                     {
                         if (ACx_INT.setdata[40] == 1)
-                            c += 1;
+                            smCount += 1;
                         if (ACx_INT.setdata[41] == 1)
-                            c += 1;
+                            smCount += 1;
                         if (ACx_INT.setdata[42] == 1)
-                            c += 1;
+                            smCount += 1;
                         if (ACx_INT.setdata[43] == 1)
-                            c += 1;
-                        switch (c - 1)
+                            smCount += 1;
+                        switch (smCount - 1)
                         {
                             case 0:
                                 {
