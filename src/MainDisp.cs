@@ -355,8 +355,8 @@ namespace TORRILOR
         }
 
         /// <summary>
-        /// Labels 181 to 187 have no matching set buttons in this part of the class. A handler that
-        /// looks up a label from a button number must not expect every label to have a button.
+        /// Labels 181 to 187 pair with set buttons Cmd_PSet181 to Cmd_PSet187, which are declared
+        /// in another part of the class and raise the same Cmd_PSet123_Click handler.
         /// </summary>
         internal virtual Label Lbl_P187 { get; set; }
         internal virtual Label Lbl_P186 { get; set; }
