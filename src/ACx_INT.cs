@@ -209,12 +209,12 @@ namespace TORRILOR
 			string rsp = Sendcomm(strAdr, "", "06", Itemdata, Strings.Right("0000" + Conversion.Hex(setdata[index]), 4), 3);
 			Commstopflg = false;
 			// protocol "0": ACK/NAK first; "1": echoed code at 4; others at 3 ("06" OK, "86" NG)
-			string s = Operators.CompareString(Protocol, "0", false) == 0 ? Strings.Mid(rsp, 1, 1) : Strings.Mid(rsp, Operators.CompareString(Protocol, "1", false) == 0 ? 4 : 3, 2);
-			if (Operators.CompareString(s, "\u0006", false) == 0)
-				s = "06";
+			string code = Operators.CompareString(Protocol, "0", false) == 0 ? Strings.Mid(rsp, 1, 1) : Strings.Mid(rsp, Operators.CompareString(Protocol, "1", false) == 0 ? 4 : 3, 2);
+			if (Operators.CompareString(code, "\u0006", false) == 0)
+				code = "06";
 			m.StatusLabel2.Text = "";
 			m.StatusLabel2.BackColor = System.Drawing.Color.White;
-			if (Operators.CompareString(s, "06", false) == 0)
+			if (Operators.CompareString(code, "06", false) == 0)
 			{
 				m.StatusLabel1.BackColor = System.Drawing.Color.Orange;
 				m.StatusLabel1.Text = "OK";
@@ -223,7 +223,7 @@ namespace TORRILOR
 			{
 				m.StatusLabel1.BackColor = System.Drawing.Color.Red;
 				m.StatusLabel1.Text = "NG";
-				if (Operators.CompareString(s, "", false) == 0)
+				if (Operators.CompareString(code, "", false) == 0)
 				{
 					// タイムアウト
 					m.StatusLabel2.BackColor = System.Drawing.Color.Red;
@@ -231,7 +231,7 @@ namespace TORRILOR
 					Commstopflg = true;
 				}
 			}
-			return s;
+			return code;
 		}
 
 		// A dialog's OK: the new value of item SetNo. Online it is written to the controller, and
