@@ -24,14 +24,14 @@ namespace TORRILOR
 
 		private void OK_Button_Click(object sender, EventArgs e)
 		{
-			double m = Conversion.Val(Text_Time2.Text);
-			double t = Conversion.Val(Text_Time1.Text) * 60 + m;
-			if (!Information.IsNumeric(Text_Time1.Text) || !Information.IsNumeric(Text_Time2.Text) || m < 0 || m >= 60 || t < ACx_INT.Low_lim || t > ACx_INT.High_lim)
+			double field2 = Conversion.Val(Text_Time2.Text);
+			double total = Conversion.Val(Text_Time1.Text) * 60 + field2;
+			if (!Information.IsNumeric(Text_Time1.Text) || !Information.IsNumeric(Text_Time2.Text) || field2 < 0 || field2 >= 60 || total < ACx_INT.Low_lim || total > ACx_INT.High_lim)
 			{
 				Interaction.MsgBox("Enter a time from 0:00 to " + Conversions.ToString(Conversion.Int(ACx_INT.High_lim / 60)) + ":" + Strings.Format(ACx_INT.High_lim % 60, "00") + ", the second field 0 to 59.", MsgBoxStyle.Exclamation);
 				return;
 			}
-			ACx_INT.Setdata_Write((short)Math.Round(t));
+			ACx_INT.Setdata_Write((short)Math.Round(total));
 			DialogResult = DialogResult.OK;
 		}
 	}
